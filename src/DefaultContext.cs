@@ -1,0 +1,6 @@
+/// <summary>
+/// Carries no state or members.
+/// </summary>
+internal sealed class DefaultContext
+{
+}

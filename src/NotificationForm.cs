@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+
+public sealed class NotificationForm : System.Windows.Forms.Form
+{
+    /// <summary>
+    /// The text must hold a '|' separating the message from the file path, or SetText throws.
+    /// </summary>
+    public NotificationForm(string text, System.Windows.Forms.ListView.ListViewItemCollection items)
+    {
+        InitializeComponentEjection();
+        SetText(text);
+        listItems = items;
+        // Anchors the borderless pop-up at the bottom-right of the primary screen, 30 pixels above
+        // its lower edge to stay clear of the taskbar area.
+        Location = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Width - this.Width, Screen.PrimaryScreen.Bounds.Height - this.Height - 30);
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && components != null)
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    private void InitializeComponentEjection()
+    {
+        this.components = new System.ComponentModel.Container();
+        ComponentResourceManager cr = new ComponentResourceManager(typeof(NotificationForm));
+        this.permissionErrorLabel = new System.Windows.Forms.Label();
+        this.messageLabel = new System.Windows.Forms.Label();
+        this.affixLabel1 = new System.Windows.Forms.LinkLabel();
+        this.affixLabel2 = new System.Windows.Forms.LinkLabel();
+        this.affixLabel3 = new System.Windows.Forms.LinkLabel();
+        this.affixLabel4 = new System.Windows.Forms.LinkLabel();
+        this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+        this.autoDismissTimer = new System.Windows.Forms.Timer(this.components);
+        this.warningSign = new System.Windows.Forms.PictureBox();
+        this.doNotAutoDismiss = new System.Windows.Forms.CheckBox();
+        ((System.ComponentModel.ISupportInitialize)(this.warningSign)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // permissionErrorLabel
+        // 
+        this.permissionErrorLabel.AutoSize = true;
+        this.permissionErrorLabel.BackColor = System.Drawing.Color.Transparent;
+        this.permissionErrorLabel.Location = new System.Drawing.Point(23, 5);
+        this.permissionErrorLabel.Name = "permissionErrorLabel";
+        this.permissionErrorLabel.Size = new System.Drawing.Size(125, 12);
+        this.permissionErrorLabel.TabIndex = 0;
+        this.permissionErrorLabel.Text = "Permission Error occurred";
+        // 
+        // messageLabel
+        // 
+        this.messageLabel.AutoEllipsis = true;
+        this.messageLabel.BackColor = System.Drawing.Color.Transparent;
+        this.messageLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+        this.messageLabel.Location = new System.Drawing.Point(7, 22);
+        this.messageLabel.Name = "messageLabel";
+        this.messageLabel.Size = new System.Drawing.Size(287, 31);
+        this.messageLabel.TabIndex = 0;
+        this.messageLabel.Text = "Failed to open";
+        this.messageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // affixLabel1
+        // 
+        this.affixLabel1.AutoSize = true;
+        this.affixLabel1.BackColor = System.Drawing.Color.Transparent;
+        this.affixLabel1.Location = new System.Drawing.Point(195, 59);
+        this.affixLabel1.Name = "affixLabel1";
+        this.affixLabel1.Size = new System.Drawing.Size(29, 12);
+        this.affixLabel1.TabIndex = 3;
+        this.affixLabel1.TabStop = true;
+        this.affixLabel1.Text = "Ignore\r\n";
+        this.toolTip1.SetToolTip(this.affixLabel1, "Ignore files based on extension after");
+        // Ignore acts on this one file path only.
+        this.affixLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnIgnoreFilesClicked);
+        // 
+        // affixLabel2
+        // 
+        this.affixLabel2.AutoSize = true;
+        this.affixLabel2.BackColor = System.Drawing.Color.Transparent;
+        this.affixLabel2.Location = new System.Drawing.Point(230, 59);
+        this.affixLabel2.Name = "affixLabel2";
+        this.affixLabel2.Size = new System.Drawing.Size(29, 12);
+        this.affixLabel2.TabIndex = 4;
+        this.affixLabel2.TabStop = true;
+        this.affixLabel2.Text = "Broken";
+        this.toolTip1.SetToolTip(this.affixLabel2, "Ignore files based on broken or unknown extension after");
+        // Broken passes the message and path together, plus the shared list, to a batch handler.
+        this.affixLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnBrokenFilesClicked);
+        // 
+        // affixLabel3
+        // 
+        this.affixLabel3.AutoSize = true;
+        this.affixLabel3.BackColor = System.Drawing.Color.Transparent;
+        this.affixLabel3.Location = new System.Drawing.Point(265, 59);
+        this.affixLabel3.Name = "affixLabel3";
+        this.affixLabel3.Size = new System.Drawing.Size(29, 12);
+        this.affixLabel3.TabIndex = 5;
+        this.affixLabel3.TabStop = true;
+        this.affixLabel3.Text = "Clear";
+        this.toolTip1.SetToolTip(this.affixLabel3, "List all error and cancel all selection");
+        // Clear acts on this file path with the message text.
+        this.affixLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnClearlist);
+        // 
+        // affixLabel4
+        // 
+        this.affixLabel4.AutoSize = true;
+        this.affixLabel4.BackColor = System.Drawing.Color.Transparent;
+        this.affixLabel4.Location = new System.Drawing.Point(265, 5);
+        this.affixLabel4.Name = "affixLabel4";
+        this.affixLabel4.Size = new System.Drawing.Size(29, 12);
+        this.affixLabel4.TabIndex = 2;
+        this.affixLabel4.TabStop = true;
+        this.affixLabel4.Text = "Close";
+        this.affixLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDismiss);
+        // 
+        // autoDismissTimer
+        // 
+        this.autoDismissTimer.Enabled = true;
+        this.autoDismissTimer.Interval = 10000;
+        this.autoDismissTimer.Tick += new System.EventHandler(this.OnAutoDismissTick);
+        // 
+        // warningSign
+        // 
+        this.warningSign.BackColor = System.Drawing.Color.Transparent;
+        this.warningSign.Image = ((System.Drawing.Image)(ResourceAccessor.et()));
+        this.warningSign.Location = new System.Drawing.Point(7, 3);
+        this.warningSign.Name = "warningSign";
+        this.warningSign.Size = new System.Drawing.Size(16, 16);
+        this.warningSign.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+        this.warningSign.TabIndex = 4;
+        this.warningSign.TabStop = false;
+        // 
+        // doNotAutoDismiss
+        // 
+        this.doNotAutoDismiss.AutoSize = true;
+        this.doNotAutoDismiss.BackColor = System.Drawing.Color.Transparent;
+        this.doNotAutoDismiss.Location = new System.Drawing.Point(187, 4);
+        this.doNotAutoDismiss.Name = "doNotAutoDismiss";
+        this.doNotAutoDismiss.Size = new System.Drawing.Size(72, 16);
+        this.doNotAutoDismiss.TabIndex = 1;
+        this.doNotAutoDismiss.Text = "Pin";
+        this.doNotAutoDismiss.UseVisualStyleBackColor = false;
+        this.doNotAutoDismiss.CheckedChanged += new System.EventHandler(this.OnCheckPinAutoDismissTimer);
+        // 
+        // PermissionWarningForm
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.BackgroundImage = ((System.Drawing.Image)(ResourceAccessor.eh()));
+        this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+        this.ClientSize = new System.Drawing.Size(300, 74);
+        this.Controls.Add(this.doNotAutoDismiss);
+        this.Controls.Add(this.warningSign);
+        this.Controls.Add(this.affixLabel4);
+        this.Controls.Add(this.affixLabel3);
+        this.Controls.Add(this.affixLabel2);
+        this.Controls.Add(this.affixLabel1);
+        this.Controls.Add(this.messageLabel);
+        this.Controls.Add(this.permissionErrorLabel);
+        this.DoubleBuffered = true;
+        this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+        this.Icon = ((System.Drawing.Icon)(cr.GetObject("$this.Icon")));
+        this.Name = "PermissionWarningForm";
+        this.ShowInTaskbar = false;
+        // Manual positioning is needed for the Location set in the constructor to take effect.
+        this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+        this.Text = "Permission Warning";
+        // Stays above other windows and out of the taskbar so it reads as a transient notice.
+        this.TopMost = true;
+        // Hovering pauses auto-dismiss and leaving resumes it, unless the notice is pinned.
+        this.MouseLeave += new System.EventHandler(this.OnMouseLeaveForm);
+        this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseMoveForm);
+        ((System.ComponentModel.ISupportInitialize)(this.warningSign)).EndInit();
+        this.ResumeLayout(false);
+        this.PerformLayout();
+    }
+
+    /// <summary>
+    /// Splits on '|' and uses only the first two parts; text with no '|' throws on the path index,
+    /// and extra parts are dropped.
+    /// </summary>
+    public void SetText(string text)
+    {
+        string[] parts = text.Split('|');
+        messageText = parts[0];
+        filePath = parts[1];
+        messageLabel.Text = messageText + StringLookup.sb(-1255837478) + filePath;
+        toolTip1.SetToolTip(messageLabel, messageLabel.Text);
+    }
+
+    private void OnAutoDismissTick(object sender, EventArgs e)
+    {
+        // Reuses the close link handler so the timer is stopped before closing.
+        OnDismiss(null, null);
+    }
+
+    private void OnDismiss(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        // Stops the timer first so a pending tick cannot call Close again on a closing form.
+        autoDismissTimer.Enabled = false;
+        Close();
+    }
+
+    private void OnIgnoreFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        new FileAction(filePath).sl();
+        Close();
+    }
+
+    private void OnClearlist(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        new FileAction(filePath).rr(messageText);
+        Close();
+    }
+
+    private void OnBrokenFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        FileAction action = new FileAction();
+        action.rr(new string[] { messageText + StringLookup.sb(-1255841405) + filePath }, listItems, true);
+        Close();
+    }
+
+    private void OnMouseMoveForm(object sender, MouseEventArgs e)
+    {
+        // Any mouse movement over the form holds it open.
+        autoDismissTimer.Enabled = false;
+    }
+
+    private void OnMouseLeaveForm(object sender, EventArgs e)
+    {
+        // A pinned notice must not restart the timer when the pointer leaves.
+        if (!doNotAutoDismiss.Checked)
+        {
+            autoDismissTimer.Enabled = true;
+        }
+    }
+
+    private void OnCheckPinAutoDismissTimer(object sender, EventArgs e)
+    {
+        // Pinning stops auto-dismiss and unpinning restarts the 10 second countdown.
+        autoDismissTimer.Enabled = !doNotAutoDismiss.Checked;
+    }
+
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.Label permissionErrorLabel;
+    private System.Windows.Forms.Label messageLabel;
+    private System.Windows.Forms.LinkLabel affixLabel1;
+    private System.Windows.Forms.LinkLabel affixLabel2;
+    private System.Windows.Forms.LinkLabel affixLabel3;
+    private System.Windows.Forms.LinkLabel affixLabel4;
+    private System.Windows.Forms.ToolTip toolTip1;
+    private System.Windows.Forms.Timer autoDismissTimer;
+    private System.Windows.Forms.PictureBox warningSign;
+    private System.Windows.Forms.CheckBox doNotAutoDismiss;
+    private System.Windows.Forms.ListView.ListViewItemCollection listItems;
+    private string messageText;
+    private string filePath;
+}

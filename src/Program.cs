@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+internal static class Program
+{
+	/// <summary>
+	/// Windows Forms needs a single-threaded apartment for the clipboard, drag-drop and common
+	/// dialogs.
+	/// </summary>
+	[STAThread]
+	private static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+		Application.Run(new MainForm());
+	}
+}

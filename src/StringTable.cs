@@ -1,0 +1,9 @@
+using System;
+
+internal sealed class StringTable {
+    /// <summary>
+    /// Four rows of two strings each, resolved once when the type is first used.
+    /// </summary>
+    public static readonly String[,] Entries={{StringLookup.sb(-1255836080),StringLookup.sb(-1255836067)},{StringLookup.sb(-1255836040),StringLookup.sb(-1255836028)},
+{StringLookup.sb(-1255835997),StringLookup.sb(-1255835988)},{StringLookup.sb(-1255835967),StringLookup.sb(-1255835946)}};
+}
