@@ -1,3 +1,4 @@
+using FileRiver.Operations;
 using FileRiver.Properties;
 using System;
 using System.Drawing;
@@ -120,21 +121,21 @@ internal sealed class FileAction
 		{
 			text = text.Substring(text.IndexOf(StringLookup.GetString(-1255836104)) + 1);
 		}
-		// Existing directories go to du and existing files go to dv. A vanished file whose folder
-		// remains sends that folder to du.
+		// Existing directories go to navigate and existing files go to navigateAndSelect. A vanished
+		// file whose folder remains sends that folder to navigate.
 		if (Directory.Exists(text))
 		{
-			new PathWrapper(text).du();
+			new FileNavigator(text).navigate();
 			return;
 		}
 		if (Directory.Exists(new FileInfo(text).Directory.FullName))
 		{
 			if (File.Exists(text))
 			{
-				new PathWrapper(text).dv();
+				new FileNavigator(text).navigateAndSelect();
 				return;
 			}
-			new PathWrapper(new FileInfo(text).Directory.FullName).du();
+			new FileNavigator(new FileInfo(text).Directory.FullName).navigate();
 			return;
 		}
 		else

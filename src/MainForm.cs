@@ -8,6 +8,7 @@ using System.Globalization;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
+using FileRiver.Operations;
 using FileRiver.Properties;
 
 /// <summary> 主程序窗体 </summary>
@@ -168,7 +169,7 @@ public sealed class MainForm : Form
     {
      Process exec_command = new Process();
      exec_command.StartInfo.FileName = Settings.Default.RunWhileOccuringFile;
-     exec_command.StartInfo.Arguments = StringTable.Format(log.SubItems[1].Text + StringLookup.GetString(-1255836104) + log.SubItems[2].Text,
+     exec_command.StartInfo.Arguments = ParamTranslator.convertDefaultParamsToReal(log.SubItems[1].Text + StringLookup.GetString(-1255836104) + log.SubItems[2].Text,
       Settings.Default.RunWhileOccuringArgs);
      exec_command.StartInfo.WindowStyle = Settings.Default.RunWhileOccuringMute ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal;
      exec_command.Start();
@@ -639,7 +640,7 @@ public sealed class MainForm : Form
  {
   if (ListBox1.SelectedItems.Count > 0)
    foreach (string check in ListBox1.SelectedItems)
-    new PathWrapper(check).Open();
+    new FileNavigator(check).navigate();
   else
    MessageBox.Show(StringLookup.GetString(-1255835064), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
  }
@@ -668,12 +669,12 @@ public sealed class MainForm : Form
 
  private void Menu_SugSoft_Button_Click(object sender, EventArgs e)
  {
-  new PathWrapper(Settings.Default.SuchSofts).Open();
+  new FileNavigator(Settings.Default.SuchSofts).navigate();
  }
 
  private void Menu_Cuobie_Button_Click(object sender, EventArgs e)
  {
-  new PathWrapper(Settings.Default.Cuobie).Open();
+  new FileNavigator(Settings.Default.Cuobie).navigate();
  }
 
  private void Menu_Not2_Button_Click(object sender, EventArgs e)
@@ -1137,7 +1138,7 @@ public sealed class MainForm : Form
  /// <summary> 打开备份目录 </summary>
  private void AutoBackup_Open_Click(object sender, EventArgs e)
  {
-  new PathWrapper(AutoBackupPath.Text).Open();
+  new FileNavigator(AutoBackupPath.Text).navigate();
  }
 
  /// <summary> 打开日志补完文件 </summary>

@@ -193,7 +193,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         string[] parts = text.Split('|');
         messageText = parts[0];
         filePath = parts[1];
-        messageLabel.Text = messageText + StringLookup.sb(-1255837478) + filePath;
+        messageLabel.Text = messageText + StringLookup.GetString(-1255837478) + filePath;
         toolTip1.SetToolTip(messageLabel, messageLabel.Text);
     }
 
@@ -212,20 +212,20 @@ public sealed class NotificationForm : System.Windows.Forms.Form
 
     private void OnIgnoreFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        new FileAction(filePath).sl();
+        new FileAction(filePath).OpenLocation();
         Close();
     }
 
     private void OnClearlist(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        new FileAction(filePath).rr(messageText);
+        new FileAction(filePath).PerformAction(messageText);
         Close();
     }
 
     private void OnBrokenFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         FileAction action = new FileAction();
-        action.rr(new string[] { messageText + StringLookup.sb(-1255841405) + filePath }, listItems, true);
+        action.ShowPaths(new string[] { messageText + StringLookup.GetString(-1255841405) + filePath }, listItems, true);
         Close();
     }
 

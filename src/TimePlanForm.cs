@@ -61,10 +61,10 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // addTimeList
             // 
             this.addTimeList.Location = new System.Drawing.Point(7, 211);
-            this.addTimeList.Name = StringLookup.sb(-1255841325);
+            this.addTimeList.Name = StringLookup.GetString(-1255841325);
             this.addTimeList.Size = new System.Drawing.Size(114, 23);
             this.addTimeList.TabIndex = 5;
-            this.addTimeList.Text = StringLookup.sb(-1255841297);
+            this.addTimeList.Text = StringLookup.GetString(-1255841297);
             this.addTimeList.UseVisualStyleBackColor = true;
             this.addTimeList.Click += new System.EventHandler(this.OnAddStartTime);
             // 
@@ -75,7 +75,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             this.addTimeListInputMask.Name = "addTimeListInputMask";
             this.addTimeListInputMask.Size = new System.Drawing.Size(73, 21);
             this.addTimeListInputMask.TabIndex = 4;
-            this.addTimeListInputMask.Text = StringLookup.sb(-1255841400);
+            this.addTimeListInputMask.Text = StringLookup.GetString(-1255841400);
             this.addTimeListInputMask.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.addTimeListInputMask.ValidatingType = typeof(System.DateTime);
             // 
@@ -101,10 +101,10 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // removeTimeList
             // 
             this.removeTimeList.Location = new System.Drawing.Point(7, 150);
-            this.removeTimeList.Name = StringLookup.sb(-1255838096);
+            this.removeTimeList.Name = StringLookup.GetString(-1255838096);
             this.removeTimeList.Size = new System.Drawing.Size(54, 23);
             this.removeTimeList.TabIndex = 2;
-            this.removeTimeList.Text = StringLookup.sb(-1255838068);
+            this.removeTimeList.Text = StringLookup.GetString(-1255838068);
             this.removeTimeList.UseVisualStyleBackColor = true;
             this.removeTimeList.Click += new System.EventHandler(this.OnRemoveStartTime);
             // 
@@ -138,10 +138,10 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // addStopTimeList
             // 
             this.addStopTimeList.Location = new System.Drawing.Point(6, 211);
-            this.addStopTimeList.Name = StringLookup.sb(-1255837988);
+            this.addStopTimeList.Name = StringLookup.GetString(-1255837988);
             this.addStopTimeList.Size = new System.Drawing.Size(114, 23);
             this.addStopTimeList.TabIndex = 5;
-            this.addStopTimeList.Text = StringLookup.sb(-1255837964);
+            this.addStopTimeList.Text = StringLookup.GetString(-1255837964);
             this.addStopTimeList.UseVisualStyleBackColor = true;
             this.addStopTimeList.Click += new System.EventHandler(this.OnAddStopTime);
             // 
@@ -152,7 +152,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             this.timeMaskedTextBox.Name = "timeMaskedTextBox";
             this.timeMaskedTextBox.Size = new System.Drawing.Size(73, 21);
             this.timeMaskedTextBox.TabIndex = 4;
-            this.timeMaskedTextBox.Text = StringLookup.sb(-1255841400);
+            this.timeMaskedTextBox.Text = StringLookup.GetString(-1255841400);
             this.timeMaskedTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.timeMaskedTextBox.ValidatingType = typeof(System.DateTime);
             // 
@@ -168,7 +168,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // clearStopTimeList
             // 
             this.clearStopTimeList.Location = new System.Drawing.Point(66, 150);
-            this.clearStopTimeList.Name = StringLookup.sb(-1255837881);
+            this.clearStopTimeList.Name = StringLookup.GetString(-1255837881);
             this.clearStopTimeList.Size = new System.Drawing.Size(54, 23);
             this.clearStopTimeList.TabIndex = 3;
             this.clearStopTimeList.Text = "Clear";
@@ -178,10 +178,10 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // removeStopTimeList
             // 
             this.removeStopTimeList.Location = new System.Drawing.Point(6, 150);
-            this.removeStopTimeList.Name = StringLookup.sb(-1255837859);
+            this.removeStopTimeList.Name = StringLookup.GetString(-1255837859);
             this.removeStopTimeList.Size = new System.Drawing.Size(54, 23);
             this.removeStopTimeList.TabIndex = 2;
-            this.removeStopTimeList.Text = StringLookup.sb(-1255838068);
+            this.removeStopTimeList.Text = StringLookup.GetString(-1255838068);
             this.removeStopTimeList.UseVisualStyleBackColor = true;
             this.removeStopTimeList.Click += new System.EventHandler(this.OnRemoveStopTime);
             // 
@@ -191,7 +191,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             this.stopTimeList.HorizontalScrollbar = true;
             this.stopTimeList.ItemHeight = 12;
             this.stopTimeList.Location = new System.Drawing.Point(6, 20);
-            this.stopTimeList.Name = StringLookup.sb(-1255837832);
+            this.stopTimeList.Name = StringLookup.GetString(-1255837832);
             this.stopTimeList.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.stopTimeList.Size = new System.Drawing.Size(114, 124);
             this.stopTimeList.Sorted = true;
@@ -263,7 +263,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
 
         private void OnClearAllTimeList(object sender, EventArgs e)
         {
-            if (MessageBox.Show(StringLookup.sb(-1255837772), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show(StringLookup.GetString(-1255837772), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 timeList.Items.Clear();
             }
@@ -290,7 +290,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             // Accepts hour 0..24 and minute 0..60 inclusive, so "24:00" and "12:60" pass.
             if (invalid || hour < 0 || hour > 24 || minute < 0 || minute > 60)
             {
-                MessageBox.Show(StringLookup.sb(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(StringLookup.GetString(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 addTimeListInputMask.SelectAll();
                 addTimeListInputMask.Focus();
                 return;
@@ -300,7 +300,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 if (item == addTimeListInputMask.Text)
                 {
-                    MessageBox.Show(StringLookup.sb(-1255837712), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(StringLookup.GetString(-1255837712), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     addTimeListInputMask.SelectAll();
                     addTimeListInputMask.Focus();
                     return;
@@ -311,14 +311,14 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 if (item == addTimeListInputMask.Text)
                 {
-                    MessageBox.Show(StringLookup.sb(-1255838689), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(StringLookup.GetString(-1255838689), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     addTimeListInputMask.SelectAll();
                     addTimeListInputMask.Focus();
                     return;
                 }
             }
             timeList.Items.Add(addTimeListInputMask.Text);
-            addTimeListInputMask.Text = StringLookup.sb(-1255838646);
+            addTimeListInputMask.Text = StringLookup.GetString(-1255838646);
             addTimeListInputMask.SelectAll();
             addTimeListInputMask.Focus();
         }
@@ -333,7 +333,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
 
         private void OnClearStopTimeList(object sender, EventArgs e)
         {
-            if (MessageBox.Show(StringLookup.sb(-1255838634), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show(StringLookup.GetString(-1255838634), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 stopTimeList.Items.Clear();
             }
@@ -356,7 +356,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             }
             if (invalid || hour < 0 || hour > 24 || minute < 0 || minute > 60)
             {
-                MessageBox.Show(StringLookup.sb(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(StringLookup.GetString(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 timeMaskedTextBox.SelectAll();
                 timeMaskedTextBox.Focus();
                 return;
@@ -365,7 +365,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 if (item == timeMaskedTextBox.Text)
                 {
-                    MessageBox.Show(StringLookup.sb(-1255837712), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(StringLookup.GetString(-1255837712), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     timeMaskedTextBox.SelectAll();
                     timeMaskedTextBox.Focus();
                     return;
@@ -375,14 +375,14 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 if (item == timeMaskedTextBox.Text)
                 {
-                    MessageBox.Show(StringLookup.sb(-1255838689), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(StringLookup.GetString(-1255838689), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     timeMaskedTextBox.SelectAll();
                     timeMaskedTextBox.Focus();
                     return;
                 }
             }
             stopTimeList.Items.Add(timeMaskedTextBox.Text);
-            timeMaskedTextBox.Text = StringLookup.sb(-1255838646);
+            timeMaskedTextBox.Text = StringLookup.GetString(-1255838646);
             timeMaskedTextBox.SelectAll();
             timeMaskedTextBox.Focus();
         }
