@@ -1,5 +1,8 @@
+using Microsoft.Win32;
+using System.Windows.Forms;
+
 /// <summary>
-/// Holds one text string and exposes nothing from it.
+/// Holds one text string, the program's path, and registers it to run at startup.
 /// </summary>
 internal sealed class TextWrapper
 {
@@ -8,5 +11,24 @@ internal sealed class TextWrapper
     public TextWrapper(string text)
     {
         this.text = text;
+    }
+
+    /// <summary>
+    /// True writes the path under the current user's Run key, in a value named after the product;
+    /// false removes that value. Failures propagate to the caller.
+    /// </summary>
+    public void SetStartup(bool enabled)
+    {
+        using (RegistryKey run = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
+        {
+            if (enabled)
+            {
+                run.SetValue(Application.ProductName, text);
+            }
+            else
+            {
+                run.DeleteValue(Application.ProductName, false);
+            }
+        }
     }
 }
