@@ -36,6 +36,146 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
         base.Dispose(disposing);
     }
 
+    private void InitializeComponent() {
+        this.mfTools = new System.Windows.Forms.ToolStrip();
+        this.tlsLabelFilenameFormat = new System.Windows.Forms.ToolStripLabel();
+        this.tlsFilenameFormat = new System.Windows.Forms.ToolStripTextBox();
+        this.fileListView = new System.Windows.Forms.ListView();
+        this.columnHeaderOriginal = new System.Windows.Forms.ColumnHeader();
+        this.columnChangedFilename = new System.Windows.Forms.ColumnHeader();
+        this.columnHeaderFullName = new System.Windows.Forms.ColumnHeader();
+        this.statusBar = new System.Windows.Forms.StatusStrip();
+        this.tlsStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+        this.mfTools.SuspendLayout();
+        this.statusBar.SuspendLayout();
+        this.SuspendLayout();
+        // 
+        // mfTools
+        // 
+        this.mfTools.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+        this.mfTools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tlsLabelFilenameFormat,
+            this.tlsFilenameFormat});
+        this.mfTools.Location = new System.Drawing.Point(0, 0);
+        this.mfTools.Name = "mfTools";
+        this.mfTools.Size = new System.Drawing.Size(584, 25);
+        this.mfTools.TabIndex = 0;
+        // 
+        // tlsLabelFilenameFormat
+        // 
+        this.tlsLabelFilenameFormat.Name = "tlsLabelFilenameFormat";
+        this.tlsLabelFilenameFormat.Text = "Filter:";
+        // 
+        // tlsFilenameFormat
+        // 
+        this.tlsFilenameFormat.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.tlsFilenameFormat.Name = "tlsFilenameFormat";
+        this.tlsFilenameFormat.Size = new System.Drawing.Size(400, 25);
+        this.tlsFilenameFormat.TextChanged += new System.EventHandler(this.OnFilenameFormatChanged);
+        // 
+        // fileListView
+        // 
+        this.fileListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderOriginal,
+            this.columnChangedFilename,
+            this.columnHeaderFullName});
+        this.fileListView.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.fileListView.FullRowSelect = true;
+        this.fileListView.Name = "fileListView";
+        this.fileListView.TabIndex = 1;
+        this.fileListView.UseCompatibleStateImageBehavior = false;
+        this.fileListView.View = System.Windows.Forms.View.Details;
+        this.fileListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.OnColumnClick);
+        // 
+        // columnHeaderOriginal
+        // 
+        this.columnHeaderOriginal.Text = "Time";
+        this.columnHeaderOriginal.Width = 120;
+        // 
+        // columnChangedFilename
+        // 
+        this.columnChangedFilename.Text = "Operation";
+        // 
+        // columnHeaderFullName
+        // 
+        this.columnHeaderFullName.Text = "Detail";
+        this.columnHeaderFullName.Width = 380;
+        // 
+        // itemBuffer
+        // 
+        this.itemBuffer = new ItemBuffer(this.fileListView.Columns.Count);
+        // 
+        // statusBar
+        // 
+        this.statusBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tlsStatusLabel});
+        this.statusBar.Name = "statusBar";
+        this.statusBar.TabIndex = 2;
+        // 
+        // tlsStatusLabel
+        // 
+        this.tlsStatusLabel.Name = "tlsStatusLabel";
+        this.tlsStatusLabel.Spring = true;
+        this.tlsStatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // ExportForm
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.ClientSize = new System.Drawing.Size(584, 361);
+        // The list goes in first so that it fills what the tool strip and status strip leave.
+        this.Controls.Add(this.fileListView);
+        this.Controls.Add(this.mfTools);
+        this.Controls.Add(this.statusBar);
+        this.Name = "ExportForm";
+        this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+        this.Text = "Log filter";
+        this.mfTools.ResumeLayout(false);
+        this.mfTools.PerformLayout();
+        this.statusBar.ResumeLayout(false);
+        this.statusBar.PerformLayout();
+        this.ResumeLayout(false);
+        this.PerformLayout();
+    }
+
+    /// <summary>
+    /// Lists clones of the source rows that contain, ignoring case, any key of the filter box; the
+    /// keys are split on the separator that FileAction.ShowPaths joins them with. An empty box
+    /// lists every row.
+    /// </summary>
+    private void OnFilenameFormatChanged(object sender, System.EventArgs e) {
+        string[] keys = new string[0];
+        if (tlsFilenameFormat.Text.Length > 0) {
+            keys = tlsFilenameFormat.Text.Split(new string[] { StringLookup.GetString(-1255836104) }, System.StringSplitOptions.RemoveEmptyEntries);
+        }
+        fileListView.BeginUpdate();
+        fileListView.Items.Clear();
+        foreach (ListViewItem item in sourceItems) {
+            if (keys.Length == 0 || ContainsAny(item, keys)) {
+                fileListView.Items.Add((ListViewItem)item.Clone());
+            }
+        }
+        fileListView.EndUpdate();
+        tlsStatusLabel.Text = fileListView.Items.Count + " of " + sourceItems.Count + " rows shown";
+    }
+
+    private static bool ContainsAny(ListViewItem item, string[] keys) {
+        foreach (ListViewItem.ListViewSubItem subitem in item.SubItems) {
+            foreach (string key in keys) {
+                if (subitem.Text.IndexOf(key, System.StringComparison.OrdinalIgnoreCase) != -1) {
+                    return true;
+                }
+            }
+        }
+        return false;
+    }
+
+    private void OnColumnClick(object sender, ColumnClickEventArgs e) {
+        itemBuffer.ToggleSort(e.Column);
+        fileListView.ListViewItemSorter = itemBuffer;
+        fileListView.Sort();
+    }
+
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.ToolStripContainer toolStripContainer;
     private System.Windows.Forms.ToolStrip mfTools;
