@@ -43,6 +43,12 @@ public class OperationsTests
     }
 
     [Fact]
+    public void TimestampHasTheLogsFixedWidthForm()
+    {
+        Assert.Matches(new Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}$"), DateTimeFormatter.CurrentTimestamp());
+    }
+
+    [Fact]
     public void DirectoryDeleterRemovesFilesAndSubfolders()
     {
         string root = Path.Combine(Path.GetTempPath(), "FileRiverDelete" + Guid.NewGuid().ToString("N"));
