@@ -287,8 +287,8 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 invalid = true;
             }
-            // Accepts hour 0..24 and minute 0..60 inclusive, so "24:00" and "12:60" pass.
-            if (invalid || hour < 0 || hour > 24 || minute < 0 || minute > 60)
+            // Accepts hour 0..23 and minute 0..59, the times the time-plan check can meet.
+            if (invalid || hour < 0 || hour > 23 || minute < 0 || minute > 59)
             {
                 MessageBox.Show(StringLookup.GetString(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 addTimeListInputMask.SelectAll();
@@ -354,7 +354,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             {
                 invalid = true;
             }
-            if (invalid || hour < 0 || hour > 24 || minute < 0 || minute > 60)
+            if (invalid || hour < 0 || hour > 23 || minute < 0 || minute > 59)
             {
                 MessageBox.Show(StringLookup.GetString(-1255837735), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 timeMaskedTextBox.SelectAll();
