@@ -464,6 +464,7 @@ namespace FileRiver
 						process.StartInfo.Arguments = ParamTranslator.convertDefaultParamsToReal(listViewItem.SubItems[1].Text + "!" + listViewItem.SubItems[2].Text, Settings.Default.RunWhileOccuringArgs);
 						process.StartInfo.WindowStyle = (Settings.Default.RunWhileOccuringMute ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal);
 						process.Start();
+						process.Dispose();
 					}
 					catch
 					{
@@ -492,8 +493,12 @@ namespace FileRiver
 							this.logStream = new FileStream(Settings.Default.AutoBackupPath + (Settings.Default.AutoBackupPath.EndsWith("\\") ? "" : "\\") + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + ".log", FileMode.Append, FileAccess.Write, FileShare.Read, 4096, true);
 							Settings.Default.CurrentDay = DateTime.Now.Day;
 						}
-						catch
+						catch (Exception ex)
 						{
+							this.toolStripStatusLabelWatcherStatus.Text = NOT_WATCHED;
+							MessageBox.Show("" + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							this.removeOldLog();
+							return;
 						}
 					}
 					byte[] bytes = Encoding.Default.GetBytes("#" + listViewItem.SubItems[0].Text + " " + listViewItem.SubItems[1].Text + "." + listViewItem.SubItems[2].Text.Replace("#", " 和 ") + "!undo" + Environment.NewLine);
@@ -526,6 +531,7 @@ namespace FileRiver
 			foreach (FileSystemWatcher fileSystemWatcher in this.monitors)
 			{
 				fileSystemWatcher.EnableRaisingEvents = false;
+				fileSystemWatcher.Dispose();
 			}
 			this.monitors.Clear();
 			foreach (string text in this.listBoxFolders.Items)
@@ -600,7 +606,7 @@ namespace FileRiver
 						if (autoOutput)
 						{
 							ListViewItem listViewItem = this.listViewLogs.Items[this.listViewLogs.Items.Count - 1];
-							string text = listViewItem.SubItems[0].Text + "→" + listViewItem.SubItems[1].Text + ":" + listViewItem.SubItems[2].Text;
+							string text = listViewItem.SubItems[0].Text + "→" + listViewItem.SubItems[1].Text + ":" + listViewItem.SubItems[2].Text + Environment.NewLine;
 							bool flag2 = Settings.Default.AutoOutputPath.EndsWith(".log", true, CultureInfo.CurrentCulture);
 							if (flag2)
 							{
