@@ -173,6 +173,7 @@ public sealed class MainForm : Form
       Settings.Default.RunWhileOccuringArgs);
      exec_command.StartInfo.WindowStyle = Settings.Default.RunWhileOccuringMute ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal;
      exec_command.Start();
+     exec_command.Dispose();
     }
     catch { }
 
@@ -195,7 +196,14 @@ public sealed class MainForm : Form
        FileMode.Append, FileAccess.Write, FileShare.Read, 4096, true);
       Settings.Default.CurrentDay = DateTimeFormatter.CurrentDay();
      }
-     catch { }
+     catch (Exception e2)
+     {
+      // 无法换到新一天的备份时停止监视并提示，与开始监视时相同
+      Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+      MessageBox.Show(StringLookup.GetString(-1255839025) + e2.Message,
+       Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+      return;
+     }
     }
     // 向输出流输出
     Encoding utf = Encoding.Default;
@@ -310,7 +318,7 @@ public sealed class MainForm : Form
  /// <summary> 将watchFileTypeList的值应用到已监视路径上 </summary>
  private void ApplyWatchingTypesToAll()
  {
-  foreach (FileSystemWatcher watch in watchFilepathList) watch.EnableRaisingEvents = false;
+  foreach (FileSystemWatcher watch in watchFilepathList) { watch.EnableRaisingEvents = false; watch.Dispose(); }
   watchFilepathList.Clear();
   foreach (string i in ListBox1.Items)
   {
@@ -492,6 +500,7 @@ public sealed class MainForm : Form
       if (watchFilepathList[cnt].Path == i)
       {
        watchFilepathList[cnt].EnableRaisingEvents = false;
+       watchFilepathList[cnt].Dispose();
        watchFilepathList.RemoveAt(cnt);
        cnt--;
       }
@@ -511,6 +520,7 @@ public sealed class MainForm : Form
    foreach (FileSystemWatcher watch in watchFilepathList)
    {
     watch.EnableRaisingEvents = false;
+    watch.Dispose();
    }
    watchFilepathList.Clear();
   }
@@ -715,7 +725,12 @@ public sealed class MainForm : Form
     // 2> 本地文件变化监视
     foreach (FileSystemWatcher watch in watchFilepathList)
     {
-     watch.EnableRaisingEvents = true;
+     try { watch.EnableRaisingEvents = true; }
+     catch (Exception e3)
+     {
+      MessageBox.Show(StringLookup.GetString(-1255838525) + e3.Message,
+       Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+     }
     }
 
     // 3> 每日备份服务
