@@ -76,7 +76,7 @@ namespace FileRiver.Operations
                     // containing path info
                     string oldPath = fileName.Substring(0, fileName.IndexOf(" -> "));
                     oldPath = oldPath.Substring(oldPath.LastIndexOf(@"]") + 1);
-                    string newPath = fileName.Substring(fileName.IndexOf(" -> ") + 5);
+                    string newPath = fileName.Substring(fileName.IndexOf(" -> ") + 4);
                     newPath = newPath.Substring(newPath.LastIndexOf(@"]") + 1);
                     fileName = oldPath + " -> " + newPath;
                 }
@@ -125,7 +125,7 @@ namespace FileRiver.Operations
             // log item is different
             if (arrowIndex != -1)
             {
-                fsPath = fsPath.Substring(fsPath.IndexOf(" -> ") + 5);
+                fsPath = fsPath.Substring(fsPath.IndexOf(" -> ") + 4);
             }
             else
             {
@@ -176,7 +176,8 @@ namespace FileRiver.Operations
                             {
                                 // change path to old
                                 string oldPath = descStr.Substring(0, descStr.IndexOf(" -> "));
-                                string newPath = descStr.Substring(descStr.IndexOf(" -> ") + 5);
+                                oldPath = oldPath.Substring(oldPath.IndexOf(@"]") + 1);
+                                string newPath = descStr.Substring(descStr.IndexOf(" -> ") + 4);
                                 if (File.Exists(newPath))
                                 {
                                     File.Move(newPath, oldPath);
@@ -202,6 +203,7 @@ namespace FileRiver.Operations
                         {
                             try
                             {
+                                descStr = descStr.Substring(descStr.IndexOf(@"]") + 1);
                                 if (File.Exists(descStr))
                                 {
                                     File.Delete(descStr);
@@ -255,7 +257,7 @@ namespace FileRiver.Operations
                     // the log is different with the other logs
                     if (item.StartsWith("重命名"))
                     {
-                        item = item.Substring(item.IndexOf(" -> ")+5);
+                        item = item.Substring(item.IndexOf(" -> ")+4);
                     }
                     else
                     {
