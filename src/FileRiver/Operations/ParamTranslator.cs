@@ -52,10 +52,11 @@ namespace FileRiver.Operations
             target = log.Substring(0, log.IndexOf("#"));
             target_dir = new System.IO.FileInfo(target).Directory.FullName;
             
+            System.DateTime now = System.DateTime.Now;
             return param.Replace(DEFAULT_PARAMS[0, 0], "#" + target + "#").
                 Replace(DEFAULT_PARAMS[1, 0], "#" + target_dir + "#").
-                Replace(DEFAULT_PARAMS[2, 0],System.DateTime.Now.Hour  + ";" + System.DateTime.Now.Minute + ";"  + System.DateTime.Now.Second).
-                Replace(DEFAULT_PARAMS[3, 0], "#" + System.DateTime.Now.ToString() + "#");
+                Replace(DEFAULT_PARAMS[2, 0],now.Hour  + ";" + now.Minute + ";"  + now.Second).
+                Replace(DEFAULT_PARAMS[3, 0], "#" + now.ToString() + "#");
         }
     }
 }
