@@ -199,8 +199,13 @@ public sealed class NotificationForm : System.Windows.Forms.Form
 
     private void OnAutoDismissTick(object sender, EventArgs e)
     {
-        // Reuses the close link handler so the timer is stopped before closing.
-        OnDismiss(null, null);
+        // Reuses the close link handler so the timer is stopped before closing. The form's
+        // MouseLeave also fires when the pointer moves onto a label or link, so a notice still
+        // under the pointer stays open.
+        if (!Bounds.Contains(Cursor.Position))
+        {
+            OnDismiss(null, null);
+        }
     }
 
     private void OnDismiss(object sender, LinkLabelLinkClickedEventArgs e)
