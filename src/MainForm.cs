@@ -72,6 +72,8 @@ public sealed class MainForm : Form
   if (filter == string.Empty)
   {
    textBoxFind.Text = StringLookup.GetString(-1255838597);
+   // 设置提示文字会重入本方法，恢复为空的过滤器
+   filterHighlight = string.Empty;
    textBoxFind.SelectAll();
    buttonClearOutFilter.Visible = false;
   }
@@ -565,7 +567,7 @@ public sealed class MainForm : Form
   {
    try
    {
-    StreamWriter outputInfo = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Default);
+    using (StreamWriter outputInfo = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Default))
     foreach (ListViewItem log in listViewFileLog.Items)
     {
      outputInfo.WriteLine(saveFileDialog1.FileName.EndsWith(StringLookup.GetString(-1255837226), true, CultureInfo.CurrentCulture) ?
@@ -577,7 +579,6 @@ public sealed class MainForm : Form
        log.SubItems[1].Text + StringLookup.GetString(-1255837478) +
        log.SubItems[2].Text);
     }
-    outputInfo.Close();
 
     MessageBox.Show(StringLookup.GetString(-1255839193) + saveFileDialog1.FileName,
      Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -621,6 +622,8 @@ public sealed class MainForm : Form
 
  private void LogComboBox_TextChanged(object sender, EventArgs e)
  {
+  // 清空后正在输入新数值
+  if (LogComboBox.Text == string.Empty) return;
   try
   {
    int i = Convert.ToInt32(LogComboBox.Text);
@@ -693,8 +696,12 @@ public sealed class MainForm : Form
   edit.ShowDialog();
   if (edit.IsChanged())
   {
-   exceptReadPathList.Clear();
-   foreach (string item in edit.GetItems()) exceptReadPathList.Add(item);
+   // 监视线程同时在读排除列表
+   lock (exceptReadPathList)
+   {
+    exceptReadPathList.Clear();
+    foreach (string item in edit.GetItems()) exceptReadPathList.Add(item);
+   }
    ApplyRangeFilterTypes();
   }
  }
@@ -830,15 +837,16 @@ public sealed class MainForm : Form
   {
    try
    {
-    StreamWriter writer = new StreamWriter(saveFileDialog3.FileName, false, Encoding.Default);
-    foreach (string item in ListBox1.Items) writer.WriteLine(item);
-    if (exceptReadPathList.Count > 0 && MessageBox.Show(StringLookup.GetString(-1255838872),
-     Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+    using (StreamWriter writer = new StreamWriter(saveFileDialog3.FileName, false, Encoding.Default))
     {
-     writer.WriteLine(StringLookup.GetString(-1255838831));
-     foreach (string item in exceptReadPathList) writer.WriteLine(item);
+     foreach (string item in ListBox1.Items) writer.WriteLine(item);
+     if (exceptReadPathList.Count > 0 && MessageBox.Show(StringLookup.GetString(-1255838872),
+      Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+     {
+      writer.WriteLine(StringLookup.GetString(-1255838831));
+      foreach (string item in exceptReadPathList) writer.WriteLine(item);
+     }
     }
-    writer.Close();
    }
    catch (Exception err)
    {
@@ -881,7 +889,7 @@ public sealed class MainForm : Form
         canAdd = false;
         break;
        }
-      if (canAdd) exceptReadPathList.Add(line);
+      if (canAdd) lock (exceptReadPathList) exceptReadPathList.Add(line);
      }
     }
     reader.Close();
@@ -1251,7 +1259,7 @@ public sealed class MainForm : Form
        canAdd = false;
        break;
       }
-     if (canAdd) exceptReadPathList.Add(path);
+     if (canAdd) lock (exceptReadPathList) exceptReadPathList.Add(path);
     }
    }
   }
@@ -1431,6 +1439,7 @@ public sealed class MainForm : Form
     if (matchItem.ToString() == fileLessName)
      return false;
   }
+  lock (exceptReadPathList)
   foreach (string path in exceptReadPathList)
    if (path != null && fileOrFolder.StartsWith(path, StringComparison.OrdinalIgnoreCase)) return false;
   return true;
@@ -1440,7 +1449,8 @@ public sealed class MainForm : Form
  void FileOpt_RenamedFile(object sender, RenamedEventArgs e)
  {
   if (Settings.Default.OFRenamed)
-   if (CheckOperation(e.OldFullPath))
+   // 旧路径已不存在，按新路径判断是否为文件夹
+   if (CheckOperation(e.OldFullPath) && (Settings.Default.WatchFolder || !Directory.Exists(e.FullPath)))
    {
     string message;
     UpdateLog(message = StringLookup.GetString(-1255838364) + e.OldFullPath + StringLookup.GetString(-1255836117) + e.FullPath);
