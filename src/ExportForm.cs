@@ -101,9 +101,9 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
         this.columnHeaderFullName.Text = "Detail";
         this.columnHeaderFullName.Width = 380;
         // 
-        // itemBuffer
+        // logSorter
         // 
-        this.itemBuffer = new ItemBuffer(this.fileListView.Columns.Count);
+        this.logSorter = new ListViewItemComparer(this.fileListView.Columns.Count);
         // 
         // statusBar
         // 
@@ -171,8 +171,8 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
     }
 
     private void OnColumnClick(object sender, ColumnClickEventArgs e) {
-        itemBuffer.ToggleSort(e.Column);
-        fileListView.ListViewItemSorter = itemBuffer;
+        logSorter.ToggleSort(e.Column);
+        fileListView.ListViewItemSorter = logSorter;
         fileListView.Sort();
     }
 
@@ -205,7 +205,7 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
     private System.Windows.Forms.ToolStripMenuItem formatHistoryMenuItem2;
     private ToolStripSeparator toolStripSeparator2;
     private ToolStripMenuItem durationMultipleFilesToolStripMenuItem;
-    private ItemBuffer itemBuffer;
+    private ListViewItemComparer logSorter;
     private System.Windows.Forms.ListView.ListViewItemCollection sourceItems;
     private bool[] changedFlags;
 }

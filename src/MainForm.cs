@@ -44,7 +44,7 @@ public sealed class MainForm : Form
  NotificationForm ballon;
 
  /// <summary> ListView重排类对象 </summary>
- ItemBuffer compare;
+ ListViewItemComparer logSorter;
 
  /// <summary> 窗体是否已载入，载入后才响应复选框修改 </summary>
  bool hideModify;
@@ -991,8 +991,8 @@ public sealed class MainForm : Form
  private void MainForm_Load(Object sender, EventArgs e)
  {
   // 插入列表支持
-  compare = new ItemBuffer(listViewFileLog.Columns.Count);
-  listViewFileLog.ListViewItemSorter = compare;
+  logSorter = new ListViewItemComparer(listViewFileLog.Columns.Count);
+  listViewFileLog.ListViewItemSorter = logSorter;
   ShowNoPathItem.Checked = Settings.Default.ShowNoPath;
 
   hideModify = true;
@@ -1062,7 +1062,7 @@ public sealed class MainForm : Form
    fileLoader.Close();
 
    // 重排日志保存模式下的日志列表
-   compare.ToggleSort(0);
+   logSorter.ToggleSort(0);
    listViewFileLog.Sort();
   }
 
@@ -1142,7 +1142,7 @@ public sealed class MainForm : Form
  /// <summary> 重排列表 </summary>
  private void ListViewFileLog_ColumnClick(object sender, ColumnClickEventArgs e)
  {
-  compare.ToggleSort(e.Column);
+  logSorter.ToggleSort(e.Column);
   listViewFileLog.Sort();
  }
 

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
 
-public sealed class ItemBuffer : IComparer
+public sealed class ListViewItemComparer : IComparer
 {
 	private int column;
 	/// <summary>
@@ -9,16 +9,16 @@ public sealed class ItemBuffer : IComparer
 	/// them.
 	/// </summary>
 	private static bool[] descending;
-	public ItemBuffer(int columnCount)
+	public ListViewItemComparer(int columnCount)
 	{
 		this.column = 0;
-		ItemBuffer.descending = new bool[columnCount];
+		ListViewItemComparer.descending = new bool[columnCount];
 		for (int i = 0; i < columnCount; i++)
 		{
-			ItemBuffer.descending[i] = false;
+			ListViewItemComparer.descending[i] = false;
 		}
 	}
-	public ItemBuffer(int column, int columnCount) : this(columnCount)
+	public ListViewItemComparer(int column, int columnCount) : this(columnCount)
 	{
 		this.column = column;
 	}
@@ -27,11 +27,11 @@ public sealed class ItemBuffer : IComparer
 		this.column = column;
 		// Clicking the same column again flips its direction. Other columns keep their last
 		// direction.
-		ItemBuffer.descending[this.column] = !ItemBuffer.descending[this.column];
+		ListViewItemComparer.descending[this.column] = !ListViewItemComparer.descending[this.column];
 	}
 	public int Compare(object x, object y)
 	{
-		if (!ItemBuffer.descending[this.column])
+		if (!ListViewItemComparer.descending[this.column])
 		{
 			// string.Compare is culture-sensitive, so numeric or date text sorts by characters
 			// rather than by value.
