@@ -1303,7 +1303,7 @@ public sealed class MainForm : Form
    hideModifyStartup = false;
    try
    {
-    new TextWrapper(Application.ExecutablePath).SetStartup(RunStart_MenuItem.Checked);
+    new StartupRegistration(Application.ExecutablePath).SetStartup(RunStart_MenuItem.Checked);
     Settings.Default.RunStartup = RunStart_MenuItem.Checked;
    }
    catch (Exception ee)

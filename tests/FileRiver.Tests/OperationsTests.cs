@@ -13,19 +13,19 @@ public class OperationsTests
     {
         const string runKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
         string path = Path.Combine(Path.GetTempPath(), "FileRiver.exe");
-        TextWrapper wrapper = new TextWrapper(path);
+        StartupRegistration startup = new StartupRegistration(path);
         // The name the program runs under, as Application.ProductName gives it inside the program.
-        string product = typeof(TextWrapper).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
+        string product = typeof(StartupRegistration).Assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
 
-        wrapper.SetStartup(true);
+        startup.SetStartup(true);
         using (RegistryKey run = Registry.CurrentUser.OpenSubKey(runKey))
             Assert.Equal(path, run.GetValue(product));
 
-        wrapper.SetStartup(false);
+        startup.SetStartup(false);
         using (RegistryKey run = Registry.CurrentUser.OpenSubKey(runKey))
             Assert.Null(run.GetValue(product));
         // Turning off what is already off is no failure.
-        wrapper.SetStartup(false);
+        startup.SetStartup(false);
     }
 
     [Fact]

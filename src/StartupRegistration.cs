@@ -2,15 +2,15 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 
 /// <summary>
-/// Holds one text string, the program's path, and registers it to run at startup.
+/// Holds the program's path and registers it to run at startup.
 /// </summary>
-internal sealed class TextWrapper
+internal sealed class StartupRegistration
 {
-    string text;
+    string path;
 
-    public TextWrapper(string text)
+    public StartupRegistration(string path)
     {
-        this.text = text;
+        this.path = path;
     }
 
     /// <summary>
@@ -23,7 +23,7 @@ internal sealed class TextWrapper
         {
             if (enabled)
             {
-                run.SetValue(Application.ProductName, text);
+                run.SetValue(Application.ProductName, path);
             }
             else
             {
