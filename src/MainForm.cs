@@ -47,13 +47,13 @@ public sealed class MainForm : Form
  ListViewItemComparer logSorter;
 
  /// <summary> 窗体是否已载入，载入后才响应复选框修改 </summary>
- bool hideModify;
+ bool isLoaded;
 
  /// <summary> 窗体是否可见 </summary>
  bool isVisible = true;
 
  /// <summary> 启动项修改是否可用（防止重入） </summary>
- bool hideModifyStartup = true;
+ bool canModifyStartup = true;
 
  #endregion
 
@@ -169,13 +169,13 @@ public sealed class MainForm : Form
    if (Settings.Default.RunWhileOccuring)
     try
     {
-     Process exec_command = new Process();
-     exec_command.StartInfo.FileName = Settings.Default.RunWhileOccuringFile;
-     exec_command.StartInfo.Arguments = ParamTranslator.convertDefaultParamsToReal(log.SubItems[1].Text + StringLookup.GetString(-1255836104) + log.SubItems[2].Text,
+     Process command = new Process();
+     command.StartInfo.FileName = Settings.Default.RunWhileOccuringFile;
+     command.StartInfo.Arguments = ParamTranslator.convertDefaultParamsToReal(log.SubItems[1].Text + StringLookup.GetString(-1255836104) + log.SubItems[2].Text,
       Settings.Default.RunWhileOccuringArgs);
-     exec_command.StartInfo.WindowStyle = Settings.Default.RunWhileOccuringMute ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal;
-     exec_command.Start();
-     exec_command.Dispose();
+     command.StartInfo.WindowStyle = Settings.Default.RunWhileOccuringMute ? ProcessWindowStyle.Hidden : ProcessWindowStyle.Normal;
+     command.Start();
+     command.Dispose();
     }
     catch { }
 
@@ -201,15 +201,15 @@ public sealed class MainForm : Form
      catch (Exception e2)
      {
       // 无法换到新一天的备份时停止监视并提示，与开始监视时相同
-      Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+      WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
       MessageBox.Show(StringLookup.GetString(-1255839025) + e2.Message,
        Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
       return;
      }
     }
     // 向输出流输出
-    Encoding utf = Encoding.Default;
-    byte[] data = utf.GetBytes(StringLookup.GetString(-1255836096) + log.SubItems[0].Text +
+    Encoding encoding = Encoding.Default;
+    byte[] data = encoding.GetBytes(StringLookup.GetString(-1255836096) + log.SubItems[0].Text +
      StringLookup.GetString(-1255837470) + log.SubItems[1].Text +
      StringLookup.GetString(-1255837461) + log.SubItems[2].Text.Replace(StringLookup.GetString(-1255836096), StringLookup.GetString(-1255837456)) +
      StringLookup.GetString(-1255838550));
@@ -229,7 +229,7 @@ public sealed class MainForm : Form
  /// <summary> 处理文件事件：提示并写入日志 </summary>
  void OnFileEvent(string e)
  {
-  if (Output_Load_Button.Text == StringLookup.GetString(-1255838544))
+  if (WatchStatus_Label.Text == StringLookup.GetString(-1255838544))
   {
    try
    {
@@ -278,7 +278,7 @@ public sealed class MainForm : Form
      {
       ListViewItem log = listViewFileLog.Items[listViewFileLog.Items.Count - 1];
 
-      Encoding utf = Encoding.Default;
+      Encoding encoding = Encoding.Default;
       byte[] data;
       string str;
       if (!Settings.Default.AutoOutputPath.EndsWith(StringLookup.GetString(-1255837226), true, CultureInfo.CurrentCulture))
@@ -290,7 +290,7 @@ public sealed class MainForm : Form
         StringLookup.GetString(-1255837470) + log.SubItems[1].Text +
         StringLookup.GetString(-1255837461) + log.SubItems[2].Text.Replace(StringLookup.GetString(-1255836096), StringLookup.GetString(-1255837456)) +
         StringLookup.GetString(-1255838550);
-      data = utf.GetBytes(str);
+      data = encoding.GetBytes(str);
       outputToFile.BeginWrite(data, 0, data.Length, null, null);
 
       outputToFile.Flush();
@@ -331,7 +331,7 @@ public sealed class MainForm : Form
      // 添加监视：在某路径上监视指定的文件类型
      FileSystemWatcher anotherWatchingType = new FileSystemWatcher(i);
      anotherWatchingType.IncludeSubdirectories = Settings.Default.SubInc;
-     anotherWatchingType.EnableRaisingEvents = Output_Load_Button.Text == StringLookup.GetString(-1255838544);
+     anotherWatchingType.EnableRaisingEvents = WatchStatus_Label.Text == StringLookup.GetString(-1255838544);
      anotherWatchingType.Filter = n;
      anotherWatchingType.Changed += new FileSystemEventHandler(this.FileOpt_FileChange);
      anotherWatchingType.Created += new FileSystemEventHandler(this.FileOpt_FileCreated);
@@ -412,7 +412,7 @@ public sealed class MainForm : Form
      // 添加监视：在某路径上监视指定的文件类型
      FileSystemWatcher anotherWatchingType = new FileSystemWatcher(pathFileName);
      anotherWatchingType.IncludeSubdirectories = Settings.Default.SubInc;
-     anotherWatchingType.EnableRaisingEvents = Output_Load_Button.Text == StringLookup.GetString(-1255838544);
+     anotherWatchingType.EnableRaisingEvents = WatchStatus_Label.Text == StringLookup.GetString(-1255838544);
      anotherWatchingType.Filter = n;
      anotherWatchingType.Changed += new FileSystemEventHandler(this.FileOpt_FileChange);
      anotherWatchingType.Created += new FileSystemEventHandler(this.FileOpt_FileCreated);
@@ -432,29 +432,29 @@ public sealed class MainForm : Form
 
  #region Form子事件
 
- private void AboutMi1_Click(object sender, EventArgs e)
+ private void About_Click(object sender, EventArgs e)
  {
   new AboutForm().ShowDialog();
  }
 
- private void Output_Fin_ToolStripButton2_CheckedChanged(object sender, EventArgs e)
+ private void ExitAndSave_ToolbarItem_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.ExitAndSave = Output_Fin_MenuItem.Checked = Output_Fin_ToolStripButton2.Checked;
+  Settings.Default.ExitAndSave = ExitAndSave_MenuItem.Checked = ExitAndSave_ToolbarItem.Checked;
  }
 
- private void Output_Fin_MenuItem_CheckedChanged(object sender, EventArgs e)
+ private void ExitAndSave_MenuItem_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.ExitAndSave = Output_Fin_ToolStripButton2.Checked = Output_Fin_MenuItem.Checked;
+  Settings.Default.ExitAndSave = ExitAndSave_ToolbarItem.Checked = ExitAndSave_MenuItem.Checked;
  }
 
- private void Output_Start_ToolStripButton2_CheckedChanged(object sender, EventArgs e)
+ private void StartAndRun_ToolbarItem_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.StartAndRun = Output_Start_MenuItem.Checked = Output_Start_ToolStripButton2.Checked;
+  Settings.Default.StartAndRun = StartAndRun_MenuItem.Checked = StartAndRun_ToolbarItem.Checked;
  }
 
- private void Output_Start_MenuItem_CheckedChanged(object sender, EventArgs e)
+ private void StartAndRun_MenuItem_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.StartAndRun = Output_Start_ToolStripButton2.Checked = Output_Start_MenuItem.Checked;
+  Settings.Default.StartAndRun = StartAndRun_ToolbarItem.Checked = StartAndRun_MenuItem.Checked;
  }
 
  #region Traymenu
@@ -551,14 +551,14 @@ public sealed class MainForm : Form
    listViewFileLog.Items.Clear();
  }
 
- private void UnlockFile_Click(object sender, EventArgs e)
+ private void StartWatching_Click(object sender, EventArgs e)
  {
-  Output_Load_Button.Text = StringLookup.GetString(-1255838544);
+  WatchStatus_Label.Text = StringLookup.GetString(-1255838544);
  }
 
- private void LockFile_Click(object sender, EventArgs e)
+ private void StopWatching_Click(object sender, EventArgs e)
  {
-  Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+  WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
  }
 
  private void SaveLog_Click(object sender, EventArgs e)
@@ -591,7 +591,7 @@ public sealed class MainForm : Form
   }
  }
 
- private void CopyItem_Click(object sender, EventArgs e)
+ private void Undo_Click(object sender, EventArgs e)
  {
   if (listViewFileLog.SelectedItems.Count > 0)
    foreach (ListViewItem Source in listViewFileLog.SelectedItems)
@@ -600,7 +600,7 @@ public sealed class MainForm : Form
    MessageBox.Show(StringLookup.GetString(-1255834014), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
  }
 
- private void SelectedMenuItem_CheckedChanged(object sender, EventArgs e)
+ private void CreatedMenuItem_CheckedChanged(object sender, EventArgs e)
  {
   Settings.Default.OFCreated = SelectedMenuItem_Create.Checked;
  }
@@ -690,7 +690,7 @@ public sealed class MainForm : Form
   new FileNavigator(Settings.Default.Cuobie).navigate();
  }
 
- private void Menu_Not2_Button_Click(object sender, EventArgs e)
+ private void EditExcept_Click(object sender, EventArgs e)
  {
   OptionsForm edit = new OptionsForm(exceptReadPathList);
   edit.ShowDialog();
@@ -707,9 +707,9 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 监视状态改变：开始或停止监视 </summary>
- private void Output_Load_Button_TextChanged(object sender, EventArgs e)
+ private void WatchStatus_Label_TextChanged(object sender, EventArgs e)
  {
-  if (Output_Load_Button.Text == StringLookup.GetString(-1255838544))
+  if (WatchStatus_Label.Text == StringLookup.GetString(-1255838544))
   {
    if (Settings.Default.SoundNotifyStatusChanged) Console.Beep(1200, 400);
 
@@ -724,7 +724,7 @@ public sealed class MainForm : Form
      {
       MessageBox.Show(StringLookup.GetString(-1255839092) + e1.Message,
        Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-      Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+      WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
       return;
      }
     }
@@ -756,7 +756,7 @@ public sealed class MainForm : Form
      {
       MessageBox.Show(StringLookup.GetString(-1255839025) + e2.Message,
        Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-      Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+      WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
       return;
      }
     }
@@ -770,8 +770,8 @@ public sealed class MainForm : Form
    UpdateUI(StringLookup.GetString(-1255838962));
 
    // 使窗体按钮有效
-   AutoOutput_MenuItem.Enabled = Start_ToolbarButton.Enabled = OpenIconMenuItem.Enabled = TrayStart.Enabled = false;
-   Stop_ToolbarButton.Enabled = CloseIconMenuItem.Enabled = TrayStop.Enabled = true;
+   AutoOutput_MenuItem.Enabled = Start_ToolbarButton.Enabled = Start_MenuItem.Enabled = TrayStart.Enabled = false;
+   Stop_ToolbarButton.Enabled = Stop_MenuItem.Enabled = TrayStop.Enabled = true;
    TrayIcon.Text = Application.ProductName + StringLookup.GetString(-1255838939);
   }
   else
@@ -793,20 +793,20 @@ public sealed class MainForm : Form
    UpdateUI(StringLookup.GetString(-1255838914));
 
    // 使窗体按钮有效
-   Stop_ToolbarButton.Enabled = CloseIconMenuItem.Enabled = TrayStop.Enabled = false;
-   AutoOutput_MenuItem.Enabled = Start_ToolbarButton.Enabled = OpenIconMenuItem.Enabled = TrayStart.Enabled = true;
+   Stop_ToolbarButton.Enabled = Stop_MenuItem.Enabled = TrayStop.Enabled = false;
+   AutoOutput_MenuItem.Enabled = Start_ToolbarButton.Enabled = Start_MenuItem.Enabled = TrayStart.Enabled = true;
    TrayIcon.Text = Application.ProductName + StringLookup.GetString(-1255838891);
   }
  }
 
- private void Save_DirectoryInfo_TextBox2_TextChanged(object sender, EventArgs e)
+ private void AutoOutput_TextChanged(object sender, EventArgs e)
  {
-  if ((Settings.Default.AutoOutputPath = Save_DirectoryInfo_TextBox2.Text) == string.Empty)
+  if ((Settings.Default.AutoOutputPath = AutoOutputPath.Text) == string.Empty)
   {
-   Settings.Default.AutoOutputPath = Save_DirectoryInfo_TextBox2.Text = Application.ExecutablePath.Substring(0,
+   Settings.Default.AutoOutputPath = AutoOutputPath.Text = Application.ExecutablePath.Substring(0,
     Application.ExecutablePath.LastIndexOf(StringLookup.GetString(-1255834990)) + 1) +
      Settings.Default.AutoOutputDefault;
-   Save_DirectoryInfo_TextBox2.SelectAll();
+   AutoOutputPath.SelectAll();
   }
  }
 
@@ -818,17 +818,17 @@ public sealed class MainForm : Form
  private void AutoOutput_BrowseClick(object sender, EventArgs e)
  {
   if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-   Save_DirectoryInfo_TextBox2.Text = saveFileDialog1.FileName;
+   AutoOutputPath.Text = saveFileDialog1.FileName;
  }
 
- private void Output_Load_Button_Click(object sender, EventArgs e)
+ private void WatchStatus_Label_Click(object sender, EventArgs e)
  {
-  if (Output_Load_Button.Text == StringLookup.GetString(-1255839206))
+  if (WatchStatus_Label.Text == StringLookup.GetString(-1255839206))
   {
-   Output_Load_Button.Text = StringLookup.GetString(-1255838544);
+   WatchStatus_Label.Text = StringLookup.GetString(-1255838544);
    return;
   }
-  Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+  WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
  }
 
  private void SaveFolderList_Click(object sender, EventArgs e)
@@ -933,33 +933,33 @@ public sealed class MainForm : Form
   MessageBox.Show(StringLookup.GetString(-1255834014), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
  }
 
- private void Autoclear_CheckedChanged(object sender, EventArgs e)
+ private void TrayBalloonNotify_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.BallonNotify = Autoclear_MenuItem.Checked = Autoclear.Checked;
+  Settings.Default.BallonNotify = BalloonNotify_MenuItem.Checked = TrayBalloonNotify.Checked;
  }
 
- private void Autoclear_MenuItem_CheckedChanged(object sender, EventArgs e)
+ private void BalloonNotify_MenuItem_CheckedChanged(object sender, EventArgs e)
  {
-  Settings.Default.BallonNotify = Autoclear.Checked = Autoclear_MenuItem.Checked;
+  Settings.Default.BallonNotify = TrayBalloonNotify.Checked = BalloonNotify_MenuItem.Checked;
  }
 
- private void NetOutputChecker_Tick(object sender, EventArgs e)
+ private void TimePlanTimer_Tick(object sender, EventArgs e)
  {
   // 下一次在整分钟时触发
-  NetOutputChecker.Interval = (60 - DateTime.Now.Second) * 1000;
+  TimePlanTimer.Interval = (60 - DateTime.Now.Second) * 1000;
 
   // 设置当前时间（时：分）
   string currentTime = DateTime.Now.Hour.ToString(StringLookup.GetString(-1255841385)) + StringLookup.GetString(-1255836088) + DateTime.Now.Minute.ToString(StringLookup.GetString(-1255841385));
 
   // 如果现在为暂停状态：
-  if (Output_Load_Button.Text == StringLookup.GetString(-1255839206))
+  if (WatchStatus_Label.Text == StringLookup.GetString(-1255839206))
   {
    // 在启动计划中找到指定时间，则：自动开始监视，并退出
    if (Settings.Default.StartTimePlan != null)
     foreach (string value in Settings.Default.StartTimePlan)
      if (currentTime == value)
      {
-      Output_Load_Button.Text = StringLookup.GetString(-1255838544);
+      WatchStatus_Label.Text = StringLookup.GetString(-1255838544);
       return;
      }
   }
@@ -970,7 +970,7 @@ public sealed class MainForm : Form
     foreach (string value in Settings.Default.StopTimePlan)
      if (currentTime == value)
      {
-      Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+      WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
       return;
      }
   }
@@ -995,7 +995,7 @@ public sealed class MainForm : Form
   listViewFileLog.ListViewItemSorter = logSorter;
   ShowNoPathItem.Checked = Settings.Default.ShowNoPath;
 
-  hideModify = true;
+  isLoaded = true;
 
   BeginColor.BackColor = Settings.Default.ColorCreate;
   RnColor.BackColor = Settings.Default.ColorRename;
@@ -1012,11 +1012,11 @@ public sealed class MainForm : Form
   HideMinWhenClose.Checked = Settings.Default.HideMin;
   AutoBackupFileLogs.Checked = Settings.Default.AutoBackup;
 
-  Output_Help_ToolStripButton1.Text = Application.ProductVersion;
+  Help_ToolbarButton.Text = Application.ProductVersion;
 
-  Output_Fin_MenuItem.Checked = Output_Fin_ToolStripButton2.Checked = Settings.Default.ExitAndSave;
-  Output_Start_ToolStripButton2.Checked = Output_Start_MenuItem.Checked = Settings.Default.StartAndRun;
-  Autoclear_MenuItem.Checked = Autoclear.Checked = Settings.Default.BallonNotify;
+  ExitAndSave_MenuItem.Checked = ExitAndSave_ToolbarItem.Checked = Settings.Default.ExitAndSave;
+  StartAndRun_ToolbarItem.Checked = StartAndRun_MenuItem.Checked = Settings.Default.StartAndRun;
+  BalloonNotify_MenuItem.Checked = TrayBalloonNotify.Checked = Settings.Default.BallonNotify;
 
   LogComboBox.Text = Settings.Default.LogCount.ToString();
 
@@ -1029,11 +1029,11 @@ public sealed class MainForm : Form
   AutoOutput_MenuItem.Checked = Settings.Default.AutoOutput;
   SoundType_Button3.Checked = Settings.Default.SoundNotifyStatusChanged;
 
-  AutoTimer.Checked = Output_Auto_MenuItem.Checked = Settings.Default.PlanEnabled;
-  Output_Ebo_MenuItem.Enabled = LiteNewItem.Checked = Settings.Default.BoldMarkUnread;
+  AutoTimer.Checked = AutoTimer_MenuItem.Checked = Settings.Default.PlanEnabled;
+  NewLogClear_MenuItem.Enabled = BoldMarkUnread_MenuItem.Checked = Settings.Default.BoldMarkUnread;
 
-  if ((Save_DirectoryInfo_TextBox2.Text = Settings.Default.AutoOutputPath) == string.Empty)
-   Save_DirectoryInfo_TextBox2.Text = Application.ExecutablePath.Substring(0,
+  if ((AutoOutputPath.Text = Settings.Default.AutoOutputPath) == string.Empty)
+   AutoOutputPath.Text = Application.ExecutablePath.Substring(0,
     Application.ExecutablePath.LastIndexOf(StringLookup.GetString(-1255834990)) + 1) +
      Settings.Default.AutoOutputDefault;
   if ((AutoBackupPath.Text = Settings.Default.AutoBackupPath) == string.Empty)
@@ -1043,22 +1043,22 @@ public sealed class MainForm : Form
 
   // 恢复目录列表
   StringReader fileLoader = new StringReader(Settings.Default.FolderList);
-  string tempTxt;
-  while (((tempTxt = fileLoader.ReadLine()) != null) && tempTxt != string.Empty)
-   ListBox1.Items.Add(tempTxt);
+  string line;
+  while (((line = fileLoader.ReadLine()) != null) && line != string.Empty)
+   ListBox1.Items.Add(line);
   fileLoader.Close();
 
   // 恢复排除目录列表
   fileLoader = new StringReader(Settings.Default.Except);
-  while (((tempTxt = fileLoader.ReadLine()) != null) && tempTxt != string.Empty) exceptReadPathList.Add(tempTxt);
+  while (((line = fileLoader.ReadLine()) != null) && line != string.Empty) exceptReadPathList.Add(line);
   fileLoader.Close();
 
   // 恢复日志
   if (Settings.Default.ExitAndSave)
   {
    fileLoader = new StringReader(Settings.Default.LogList);
-   while (((tempTxt = fileLoader.ReadLine()) != null) && tempTxt != string.Empty)
-    listViewFileLog.Items.Add(new FileAction(tempTxt).CreateItem());
+   while (((line = fileLoader.ReadLine()) != null) && line != string.Empty)
+    listViewFileLog.Items.Add(new FileAction(line).CreateItem());
    fileLoader.Close();
 
    // 重排日志保存模式下的日志列表
@@ -1068,7 +1068,7 @@ public sealed class MainForm : Form
 
   UpdateUI(Application.ProductName + StringLookup.GetString(-1255837478) + Application.ProductVersion + StringLookup.GetString(-1255838377));
 
-  if (Settings.Default.StartAndRun) UnlockFile_Click(sender, e);
+  if (Settings.Default.StartAndRun) StartWatching_Click(sender, e);
 
   ApplyRangeFilterTypes();
   columnHeader3.Width = -2;
@@ -1079,9 +1079,9 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 窗体关闭 </summary>
- private void FilerMainForm_FormClosed(object sender, FormClosedEventArgs e)
+ private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
  {
-  if (Output_Load_Button.Text == StringLookup.GetString(-1255838544)) Output_Load_Button.Text = StringLookup.GetString(-1255839206);
+  if (WatchStatus_Label.Text == StringLookup.GetString(-1255838544)) WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
 
   // 保存监视目录列表
   StringBuilder temp = new StringBuilder();
@@ -1108,9 +1108,9 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 加粗标记未读日志 </summary>
- private void LiteNewItem_CheckedChanged(object sender, EventArgs e)
+ private void BoldMarkUnread_CheckedChanged(object sender, EventArgs e)
  {
-  if (!(Settings.Default.BoldMarkUnread = Output_Ebo_MenuItem.Enabled = LiteNewItem.Checked)) NewLogClear_Click(null, null);
+  if (!(Settings.Default.BoldMarkUnread = NewLogClear_MenuItem.Enabled = BoldMarkUnread_MenuItem.Checked)) NewLogClear_Click(null, null);
  }
 
  /// <summary> 清除新日志标记（全部） </summary>
@@ -1153,7 +1153,7 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 双击日志列表，打开所在位置 </summary>
- private void FilerMainForm_DoubleClick(object sender, MouseEventArgs e)
+ private void listViewFileLog_MouseDoubleClick(object sender, MouseEventArgs e)
  {
   if (listViewFileLog.SelectedItems.Count > 0) Menu_Open_Button_Click(null, null);
  }
@@ -1167,7 +1167,7 @@ public sealed class MainForm : Form
  /// <summary> 打开日志补完文件 </summary>
  private void AutoOutput_Open_Click(object sender, EventArgs e)
  {
-  try { System.Diagnostics.Process.Start(Save_DirectoryInfo_TextBox2.Text); }
+  try { System.Diagnostics.Process.Start(AutoOutputPath.Text); }
   catch (Exception err)
   {
    MessageBox.Show(StringLookup.GetString(-1255839697) + err.Message,
@@ -1194,7 +1194,7 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 查找框内容改变 </summary>
- private void TextBox2_TextChanged(object sender, EventArgs e)
+ private void textBoxFind_TextChanged(object sender, EventArgs e)
  {
   FilterHighlight(textBoxFind.Text);
  }
@@ -1225,7 +1225,7 @@ public sealed class MainForm : Form
 
  private void ShowNoPathItem_CheckedChanged(object sender, EventArgs e)
  {
-  if (hideModify)
+  if (isLoaded)
   {
    if (ShowNoPathItem.Checked && MessageBox.Show(StringLookup.GetString(-1255839658),
     Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
@@ -1279,10 +1279,10 @@ public sealed class MainForm : Form
   Settings.Default.HideRun = HideMinWhenRun.Checked;
  }
 
- private void FilerMainForm_Activated(object sender, EventArgs e)
+ private void MainForm_Activated(object sender, EventArgs e)
  {
   if (Settings.Default.HideRun) OpenOrHide_Click(null, null);
-  Activated -= FilerMainForm_Activated;
+  Activated -= MainForm_Activated;
  }
 
  private void HideMinWhenClose_CheckedChanged(object sender, EventArgs e)
@@ -1296,11 +1296,11 @@ public sealed class MainForm : Form
    OpenOrHide_Click(null, null);
  }
 
- private void Applicaion_Run_NotNetStartup_CheckedChanged(object sender, EventArgs e)
+ private void RunStart_CheckedChanged(object sender, EventArgs e)
  {
-  if (hideModifyStartup)
+  if (canModifyStartup)
   {
-   hideModifyStartup = false;
+   canModifyStartup = false;
    try
    {
     new StartupRegistration(Application.ExecutablePath).SetStartup(RunStart_MenuItem.Checked);
@@ -1311,11 +1311,11 @@ public sealed class MainForm : Form
     MessageBox.Show(StringLookup.GetString(-1255838722) + ee.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
     RunStart_MenuItem.Checked = !RunStart_MenuItem.Checked;
    }
-   hideModifyStartup = true;
+   canModifyStartup = true;
   }
  }
 
- private void Save_DirectoryInfo_CheckedChanged(object sender, EventArgs e)
+ private void AutoBackup_CheckedChanged(object sender, EventArgs e)
  {
   Settings.Default.AutoBackup = AutoBackupFileLogs.Checked;
  }
@@ -1413,12 +1413,12 @@ public sealed class MainForm : Form
 
  private void AutoTimer_CheckedChanged(object sender, EventArgs e)
  {
-  NetOutputChecker.Enabled = Output_Auto_MenuItem.Checked = Settings.Default.PlanEnabled = AutoTimer.Checked;
+  TimePlanTimer.Enabled = AutoTimer_MenuItem.Checked = Settings.Default.PlanEnabled = AutoTimer.Checked;
  }
 
- private void Output_Auto_MenuItem_CheckedChanged(object sender, EventArgs e)
+ private void AutoTimer_MenuItem_CheckedChanged(object sender, EventArgs e)
  {
-  NetOutputChecker.Enabled = AutoTimer.Checked = Settings.Default.PlanEnabled = Output_Auto_MenuItem.Checked;
+  TimePlanTimer.Enabled = AutoTimer.Checked = Settings.Default.PlanEnabled = AutoTimer_MenuItem.Checked;
  }
 
  #endregion
@@ -1519,7 +1519,7 @@ public sealed class MainForm : Form
   toolStripContainer1 = new ToolStripContainer();
   FileChangingState = new StatusStrip();
   labelListTips = new ToolStripStatusLabel();
-  Output_Load_Button = new ToolStripStatusLabel();
+  WatchStatus_Label = new ToolStripStatusLabel();
   splitContainer1 = new SplitContainer();
   groupBox3 = new GroupBox();
   ListBox1 = new ListBox();
@@ -1535,7 +1535,7 @@ public sealed class MainForm : Form
   Command_Open_Button = new ToolStripMenuItem();
   ShowLogPaths_CM_Button = new ToolStripMenuItem();
   Menu_Copy_Button = new ToolStripMenuItem();
-  CopyItem = new ToolStripMenuItem();
+  Undo_CM_Button = new ToolStripMenuItem();
   ToolStripSeparator17 = new ToolStripSeparator();
   ExceptItem_CM_Button = new ToolStripMenuItem();
   Toolbar_7 = new ToolStrip();
@@ -1548,11 +1548,11 @@ public sealed class MainForm : Form
   DeletedItem_Item_Toolbar_Button = new ToolStripButton();
   ClearedItem_Toolbar_Button = new ToolStripButton();
   Toolbar2Separator = new ToolStripSeparator();
-  RunAgain_ToolbarButton = new ToolStripButton();
+  Undo_ToolbarButton = new ToolStripButton();
   menuStrip1 = new MenuStrip();
   Output_Menu = new ToolStripMenuItem();
-  OpenIconMenuItem = new ToolStripMenuItem();
-  CloseIconMenuItem = new ToolStripMenuItem();
+  Start_MenuItem = new ToolStripMenuItem();
+  Stop_MenuItem = new ToolStripMenuItem();
   toolStripMenuItem1 = new ToolStripSeparator();
   OpenOrHide_MenuItem = new ToolStripMenuItem();
   Output_Exits_MenuItem = new ToolStripMenuItem();
@@ -1580,18 +1580,18 @@ public sealed class MainForm : Form
   OpenLocation_MenuItem = new ToolStripMenuItem();
   ShowLogPaths_MenuItem = new ToolStripMenuItem();
   CopyLog_MenuItem = new ToolStripMenuItem();
-  RunAgain_MenuItem = new ToolStripMenuItem();
+  Undo_MenuItem = new ToolStripMenuItem();
   ExceptItem_MenuItem = new ToolStripMenuItem();
   ToolStripSeparator13 = new ToolStripSeparator();
   Export_MenuItem = new ToolStripMenuItem();
   Options_Menu = new ToolStripMenuItem();
-  Output_Fin_MenuItem = new ToolStripMenuItem();
-  Output_Start_MenuItem = new ToolStripMenuItem();
+  ExitAndSave_MenuItem = new ToolStripMenuItem();
+  StartAndRun_MenuItem = new ToolStripMenuItem();
   ToolStripSeparator14 = new ToolStripSeparator();
-  Output_Auto_MenuItem = new ToolStripMenuItem();
+  AutoTimer_MenuItem = new ToolStripMenuItem();
   TimePlan_MenuItem = new ToolStripMenuItem();
   ToolStripSeparator18 = new ToolStripSeparator();
-  DirectoryWatch = new ToolStripMenuItem();
+  OperationFilter_MenuItem = new ToolStripMenuItem();
   SelectedMenuItem_Create = new ToolStripMenuItem();
   SelectedMenuItem_Renamed = new ToolStripMenuItem();
   SelectedMenuItem_Change = new ToolStripMenuItem();
@@ -1604,8 +1604,8 @@ public sealed class MainForm : Form
   ColorSeparator = new ToolStripSeparator();
   SnColor = new ToolStripMenuItem();
   NewLogClear_Underline = new ToolStripSeparator();
-  LiteNewItem = new ToolStripMenuItem();
-  Output_Ebo_MenuItem = new ToolStripMenuItem();
+  BoldMarkUnread_MenuItem = new ToolStripMenuItem();
+  NewLogClear_MenuItem = new ToolStripMenuItem();
   AutoBackupFileLogs = new ToolStripMenuItem();
   AutoBackupPath = new ToolStripTextBox();
   AutoBackup_MenuItem = new ToolStripMenuItem();
@@ -1613,31 +1613,31 @@ public sealed class MainForm : Form
   LogCount_MenuItem = new ToolStripMenuItem();
   LogComboBox = new ToolStripComboBox();
   AutoOutput_MenuItem = new ToolStripMenuItem();
-  Save_DirectoryInfo_TextBox2 = new ToolStripTextBox();
+  AutoOutputPath = new ToolStripTextBox();
   AutoOutput_Browse = new ToolStripMenuItem();
   AutoOutput_Open = new ToolStripMenuItem();
-  Menu_Not2_Button = new ToolStripMenuItem();
+  EditExcept_MenuItem = new ToolStripMenuItem();
   SoundSeparator = new ToolStripSeparator();
   SoundType_Button1 = new ToolStripMenuItem();
-  Autoclear_MenuItem = new ToolStripMenuItem();
+  BalloonNotify_MenuItem = new ToolStripMenuItem();
   SoundType_Button3 = new ToolStripMenuItem();
   HideSeparator = new ToolStripSeparator();
   HideMinWhenRun = new ToolStripMenuItem();
   HideMinWhenClose = new ToolStripMenuItem();
   RunStart_MenuItem = new ToolStripMenuItem();
   helpToolStripMenuItem = new ToolStripMenuItem();
-  AboutMi1 = new ToolStripMenuItem();
+  About_MenuItem = new ToolStripMenuItem();
   HelpSeparator = new ToolStripSeparator();
   SugSoft_MenuItem = new ToolStripMenuItem();
   Cuobie_MenuItem = new ToolStripMenuItem();
   Toolbar_Main = new ToolStrip();
   Start_ToolbarButton = new ToolStripButton();
   Stop_ToolbarButton = new ToolStripButton();
-  Output_Set_ToolStripButton1 = new ToolStripDropDownButton();
-  Output_Fin_ToolStripButton2 = new ToolStripMenuItem();
-  Output_Start_ToolStripButton2 = new ToolStripMenuItem();
-  Output_Help_ToolStripButton1 = new ToolStripSplitButton();
-  AboutMi1_1_Button1 = new ToolStripMenuItem();
+  Settings_ToolbarButton = new ToolStripDropDownButton();
+  ExitAndSave_ToolbarItem = new ToolStripMenuItem();
+  StartAndRun_ToolbarItem = new ToolStripMenuItem();
+  Help_ToolbarButton = new ToolStripSplitButton();
+  About_ToolbarItem = new ToolStripMenuItem();
   HelpToolbarSeparator = new ToolStripSeparator();
   SugSoft_ToolbarItem = new ToolStripMenuItem();
   Cuobie_ToolbarItem = new ToolStripMenuItem();
@@ -1660,7 +1660,7 @@ public sealed class MainForm : Form
   TrayExport = new ToolStripMenuItem();
   ToolStripSeparator4 = new ToolStripSeparator();
   SoundType_Button2 = new ToolStripMenuItem();
-  Autoclear = new ToolStripMenuItem();
+  TrayBalloonNotify = new ToolStripMenuItem();
   TraySeparator = new ToolStripSeparator();
   Open_MainFrame = new ToolStripMenuItem();
   TrayClose = new ToolStripMenuItem();
@@ -1670,7 +1670,7 @@ public sealed class MainForm : Form
   openFolderListDialog = new OpenFileDialog();
   AutoBackupBrowse = new FolderBrowserDialog();
   colorDialog = new ColorDialog();
-  NetOutputChecker = new System.Windows.Forms.Timer(components);
+  TimePlanTimer = new System.Windows.Forms.Timer(components);
   toolStripContainer1.BottomToolStripPanel.SuspendLayout();
   toolStripContainer1.ContentPanel.SuspendLayout();
   toolStripContainer1.LeftToolStripPanel.SuspendLayout();
@@ -1713,7 +1713,7 @@ public sealed class MainForm : Form
   FileChangingState.Dock = DockStyle.None;
   FileChangingState.Items.AddRange(new ToolStripItem[] {
            labelListTips,
-           Output_Load_Button});
+           WatchStatus_Label});
   FileChangingState.Location = new System.Drawing.Point(0, 0);
   FileChangingState.Name = StringLookup.GetString(-1255839377);
   FileChangingState.RenderMode = ToolStripRenderMode.ManagerRenderMode;
@@ -1729,15 +1729,15 @@ public sealed class MainForm : Form
   labelListTips.Text = StringLookup.GetString(-1255839322);
   labelListTips.TextAlign = ContentAlignment.MiddleLeft;
   // 
-  // Output_Load_Button
+  // WatchStatus_Label
   // 
-  Output_Load_Button.ForeColor = System.Drawing.Color.Blue;
-  Output_Load_Button.Name = StringLookup.GetString(-1255839305);
-  Output_Load_Button.Size = new System.Drawing.Size(44, 17);
-  Output_Load_Button.Text = StringLookup.GetString(-1255839206);
-  Output_Load_Button.ToolTipText = StringLookup.GetString(-1255839265);
-  Output_Load_Button.Click += new EventHandler(Output_Load_Button_Click);
-  Output_Load_Button.TextChanged += new EventHandler(Output_Load_Button_TextChanged);
+  WatchStatus_Label.ForeColor = System.Drawing.Color.Blue;
+  WatchStatus_Label.Name = StringLookup.GetString(-1255839305);
+  WatchStatus_Label.Size = new System.Drawing.Size(44, 17);
+  WatchStatus_Label.Text = StringLookup.GetString(-1255839206);
+  WatchStatus_Label.ToolTipText = StringLookup.GetString(-1255839265);
+  WatchStatus_Label.Click += new EventHandler(WatchStatus_Label_Click);
+  WatchStatus_Label.TextChanged += new EventHandler(WatchStatus_Label_TextChanged);
   // 
   // splitContainer1
   // 
@@ -1828,7 +1828,7 @@ public sealed class MainForm : Form
   listViewFileLog.View = System.Windows.Forms.View.Details;
   listViewFileLog.ColumnClick += new ColumnClickEventHandler(ListViewFileLog_ColumnClick);
   listViewFileLog.SelectedIndexChanged += new EventHandler(NewLogClear2_Click);
-  listViewFileLog.MouseDoubleClick += new MouseEventHandler(FilerMainForm_DoubleClick);
+  listViewFileLog.MouseDoubleClick += new MouseEventHandler(listViewFileLog_MouseDoubleClick);
   listViewFileLog.Resize += new EventHandler(listViewFileLog_Resize);
   // 
   // columnHeader1
@@ -1851,7 +1851,7 @@ public sealed class MainForm : Form
            Command_Open_Button,
            ShowLogPaths_CM_Button,
            Menu_Copy_Button,
-           CopyItem,
+           Undo_CM_Button,
            ToolStripSeparator17,
            ExceptItem_CM_Button});
   LogContextMenu.Name = StringLookup.GetString(-1255835728);
@@ -1878,12 +1878,12 @@ public sealed class MainForm : Form
   Menu_Copy_Button.Text = StringLookup.GetString(-1255836623);
   Menu_Copy_Button.Click += new EventHandler(Menu_Copy_Button_Click);
   // 
-  // CopyItem
+  // Undo_CM_Button
   // 
-  CopyItem.Name = StringLookup.GetString(-1255836578);
-  CopyItem.Size = new System.Drawing.Size(313, 22);
-  CopyItem.Text = StringLookup.GetString(-1255836551);
-  CopyItem.Click += new EventHandler(CopyItem_Click);
+  Undo_CM_Button.Name = StringLookup.GetString(-1255836578);
+  Undo_CM_Button.Size = new System.Drawing.Size(313, 22);
+  Undo_CM_Button.Text = StringLookup.GetString(-1255836551);
+  Undo_CM_Button.Click += new EventHandler(Undo_Click);
   // 
   // ToolStripSeparator17
   // 
@@ -1922,7 +1922,7 @@ public sealed class MainForm : Form
   // 
   // AddFolder_ToolbarButton
   // 
-  AddFolder_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.AddFolderImage();
+  AddFolder_ToolbarButton.Image = ResourceAccessor.AddFolderImage();
   AddFolder_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   AddFolder_ToolbarButton.Name = StringLookup.GetString(-1255834785);
   AddFolder_ToolbarButton.Size = new System.Drawing.Size(51, 69);
@@ -1933,7 +1933,7 @@ public sealed class MainForm : Form
   // 
   // Remove_ToolbarButton
   // 
-  Remove_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.RemoveImage();
+  Remove_ToolbarButton.Image = ResourceAccessor.RemoveImage();
   Remove_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   Remove_ToolbarButton.Name = StringLookup.GetString(-1255834722);
   Remove_ToolbarButton.Size = new System.Drawing.Size(51, 69);
@@ -1944,7 +1944,7 @@ public sealed class MainForm : Form
   // 
   // ClearFolder_ToolbarButton
   // 
-  ClearFolder_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.ClearImage();
+  ClearFolder_ToolbarButton.Image = ResourceAccessor.ClearImage();
   ClearFolder_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   ClearFolder_ToolbarButton.Name = StringLookup.GetString(-1255834654);
   ClearFolder_ToolbarButton.Size = new System.Drawing.Size(51, 69);
@@ -1963,7 +1963,7 @@ public sealed class MainForm : Form
            DeletedItem_Item_Toolbar_Button,
            ClearedItem_Toolbar_Button,
            Toolbar2Separator,
-           RunAgain_ToolbarButton});
+           Undo_ToolbarButton});
   Toolbar_2.Location = new System.Drawing.Point(0, 0);
   Toolbar_2.Name = StringLookup.GetString(-1255844795);
   Toolbar_2.Size = new System.Drawing.Size(53, 294);
@@ -1978,7 +1978,7 @@ public sealed class MainForm : Form
   // 
   // DeletedItem_Item_Toolbar_Button
   // 
-  DeletedItem_Item_Toolbar_Button.Image = (System.Drawing.Image)ResourceAccessor.RemoveImage();
+  DeletedItem_Item_Toolbar_Button.Image = ResourceAccessor.RemoveImage();
   DeletedItem_Item_Toolbar_Button.ImageTransparentColor = System.Drawing.Color.Magenta;
   DeletedItem_Item_Toolbar_Button.Name = StringLookup.GetString(-1255844735);
   DeletedItem_Item_Toolbar_Button.Size = new System.Drawing.Size(51, 69);
@@ -1989,7 +1989,7 @@ public sealed class MainForm : Form
   // 
   // ClearedItem_Toolbar_Button
   // 
-  ClearedItem_Toolbar_Button.Image = (System.Drawing.Image)ResourceAccessor.ClearImage();
+  ClearedItem_Toolbar_Button.Image = ResourceAccessor.ClearImage();
   ClearedItem_Toolbar_Button.ImageTransparentColor = System.Drawing.Color.Magenta;
   ClearedItem_Toolbar_Button.Name = StringLookup.GetString(-1255844683);
   ClearedItem_Toolbar_Button.Size = new System.Drawing.Size(51, 69);
@@ -2003,16 +2003,16 @@ public sealed class MainForm : Form
   Toolbar2Separator.Name = StringLookup.GetString(-1255844626);
   Toolbar2Separator.Size = new System.Drawing.Size(51, 6);
   // 
-  // RunAgain_ToolbarButton
+  // Undo_ToolbarButton
   // 
-  RunAgain_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.RunAgainImage();
-  RunAgain_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-  RunAgain_ToolbarButton.Name = StringLookup.GetString(-1255844587);
-  RunAgain_ToolbarButton.Size = new System.Drawing.Size(51, 69);
-  RunAgain_ToolbarButton.Text = StringLookup.GetString(-1255841566);
-  RunAgain_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
-  RunAgain_ToolbarButton.ToolTipText = StringLookup.GetString(-1255844554);
-  RunAgain_ToolbarButton.Click += new EventHandler(CopyItem_Click);
+  Undo_ToolbarButton.Image = ResourceAccessor.RunAgainImage();
+  Undo_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+  Undo_ToolbarButton.Name = StringLookup.GetString(-1255844587);
+  Undo_ToolbarButton.Size = new System.Drawing.Size(51, 69);
+  Undo_ToolbarButton.Text = StringLookup.GetString(-1255841566);
+  Undo_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
+  Undo_ToolbarButton.ToolTipText = StringLookup.GetString(-1255844554);
+  Undo_ToolbarButton.Click += new EventHandler(Undo_Click);
   // 
   // menuStrip1
   // 
@@ -2032,8 +2032,8 @@ public sealed class MainForm : Form
   // Output_Menu
   // 
   Output_Menu.DropDownItems.AddRange(new ToolStripItem[] {
-           OpenIconMenuItem,
-           CloseIconMenuItem,
+           Start_MenuItem,
+           Stop_MenuItem,
            toolStripMenuItem1,
            OpenOrHide_MenuItem,
            Output_Exits_MenuItem});
@@ -2041,24 +2041,24 @@ public sealed class MainForm : Form
   Output_Menu.Size = new System.Drawing.Size(64, 21);
   Output_Menu.Text = StringLookup.GetString(-1255844466);
   // 
-  // OpenIconMenuItem
+  // Start_MenuItem
   // 
-  OpenIconMenuItem.Image = (System.Drawing.Image)ResourceAccessor.StartMenuImage();
-  OpenIconMenuItem.Name = StringLookup.GetString(-1255844451);
-  OpenIconMenuItem.ShortcutKeys = Keys.F5;
-  OpenIconMenuItem.Size = new System.Drawing.Size(177, 22);
-  OpenIconMenuItem.Text = StringLookup.GetString(-1255844417);
-  OpenIconMenuItem.Click += new EventHandler(UnlockFile_Click);
+  Start_MenuItem.Image = ResourceAccessor.StartMenuImage();
+  Start_MenuItem.Name = StringLookup.GetString(-1255844451);
+  Start_MenuItem.ShortcutKeys = Keys.F5;
+  Start_MenuItem.Size = new System.Drawing.Size(177, 22);
+  Start_MenuItem.Text = StringLookup.GetString(-1255844417);
+  Start_MenuItem.Click += new EventHandler(StartWatching_Click);
   // 
-  // CloseIconMenuItem
+  // Stop_MenuItem
   // 
-  CloseIconMenuItem.Enabled = false;
-  CloseIconMenuItem.Image = (System.Drawing.Image)ResourceAccessor.StopMenuImage();
-  CloseIconMenuItem.Name = StringLookup.GetString(-1255844394);
-  CloseIconMenuItem.ShortcutKeys = Keys.F6;
-  CloseIconMenuItem.Size = new System.Drawing.Size(177, 22);
-  CloseIconMenuItem.Text = StringLookup.GetString(-1255844365);
-  CloseIconMenuItem.Click += new EventHandler(LockFile_Click);
+  Stop_MenuItem.Enabled = false;
+  Stop_MenuItem.Image = ResourceAccessor.StopMenuImage();
+  Stop_MenuItem.Name = StringLookup.GetString(-1255844394);
+  Stop_MenuItem.ShortcutKeys = Keys.F6;
+  Stop_MenuItem.Size = new System.Drawing.Size(177, 22);
+  Stop_MenuItem.Text = StringLookup.GetString(-1255844365);
+  Stop_MenuItem.Click += new EventHandler(StopWatching_Click);
   // 
   // toolStripMenuItem1
   // 
@@ -2203,7 +2203,7 @@ public sealed class MainForm : Form
            OpenLocation_MenuItem,
            ShowLogPaths_MenuItem,
            CopyLog_MenuItem,
-           RunAgain_MenuItem,
+           Undo_MenuItem,
            ExceptItem_MenuItem,
            ToolStripSeparator13,
            Export_MenuItem});
@@ -2267,13 +2267,13 @@ public sealed class MainForm : Form
   CopyLog_MenuItem.Text = StringLookup.GetString(-1255836623);
   CopyLog_MenuItem.Click += new EventHandler(Menu_Copy_Button_Click);
   // 
-  // RunAgain_MenuItem
+  // Undo_MenuItem
   // 
-  RunAgain_MenuItem.Name = StringLookup.GetString(-1255841828);
-  RunAgain_MenuItem.ShortcutKeys = Keys.Z | Keys.Control;
-  RunAgain_MenuItem.Size = new System.Drawing.Size(316, 22);
-  RunAgain_MenuItem.Text = StringLookup.GetString(-1255836551);
-  RunAgain_MenuItem.Click += new EventHandler(CopyItem_Click);
+  Undo_MenuItem.Name = StringLookup.GetString(-1255841828);
+  Undo_MenuItem.ShortcutKeys = Keys.Z | Keys.Control;
+  Undo_MenuItem.Size = new System.Drawing.Size(316, 22);
+  Undo_MenuItem.Text = StringLookup.GetString(-1255836551);
+  Undo_MenuItem.Click += new EventHandler(Undo_Click);
   // 
   // ExceptItem_MenuItem
   // 
@@ -2289,7 +2289,7 @@ public sealed class MainForm : Form
   // 
   // Export_MenuItem
   // 
-  Export_MenuItem.Image = (System.Drawing.Image)ResourceAccessor.ExportImage();
+  Export_MenuItem.Image = ResourceAccessor.ExportImage();
   Export_MenuItem.Name = StringLookup.GetString(-1255842741);
   Export_MenuItem.ShortcutKeys = Keys.F | Keys.Control;
   Export_MenuItem.Size = new System.Drawing.Size(316, 22);
@@ -2299,20 +2299,20 @@ public sealed class MainForm : Form
   // Options_Menu
   // 
   Options_Menu.DropDownItems.AddRange(new ToolStripItem[] {
-           Output_Fin_MenuItem,
-           Output_Start_MenuItem,
+           ExitAndSave_MenuItem,
+           StartAndRun_MenuItem,
            ToolStripSeparator14,
-           Output_Auto_MenuItem,
+           AutoTimer_MenuItem,
            TimePlan_MenuItem,
            ToolStripSeparator18,
-           DirectoryWatch,
+           OperationFilter_MenuItem,
            Colors_MenuItem,
            AutoBackupFileLogs,
            LogCount_MenuItem,
-           Menu_Not2_Button,
+           EditExcept_MenuItem,
            SoundSeparator,
            SoundType_Button1,
-           Autoclear_MenuItem,
+           BalloonNotify_MenuItem,
            SoundType_Button3,
            HideSeparator,
            HideMinWhenRun,
@@ -2322,39 +2322,39 @@ public sealed class MainForm : Form
   Options_Menu.Size = new System.Drawing.Size(62, 21);
   Options_Menu.Text = StringLookup.GetString(-1255842655);
   // 
-  // Output_Fin_MenuItem
+  // ExitAndSave_MenuItem
   // 
-  Output_Fin_MenuItem.Checked = true;
-  Output_Fin_MenuItem.CheckOnClick = true;
-  Output_Fin_MenuItem.CheckState = CheckState.Checked;
-  Output_Fin_MenuItem.Image = (System.Drawing.Image)ResourceAccessor.SaveOnExitImage();
-  Output_Fin_MenuItem.Name = StringLookup.GetString(-1255842636);
-  Output_Fin_MenuItem.Size = new System.Drawing.Size(211, 22);
-  Output_Fin_MenuItem.Text = StringLookup.GetString(-1255842600);
-  Output_Fin_MenuItem.CheckedChanged += new EventHandler(Output_Fin_MenuItem_CheckedChanged);
+  ExitAndSave_MenuItem.Checked = true;
+  ExitAndSave_MenuItem.CheckOnClick = true;
+  ExitAndSave_MenuItem.CheckState = CheckState.Checked;
+  ExitAndSave_MenuItem.Image = ResourceAccessor.SaveOnExitImage();
+  ExitAndSave_MenuItem.Name = StringLookup.GetString(-1255842636);
+  ExitAndSave_MenuItem.Size = new System.Drawing.Size(211, 22);
+  ExitAndSave_MenuItem.Text = StringLookup.GetString(-1255842600);
+  ExitAndSave_MenuItem.CheckedChanged += new EventHandler(ExitAndSave_MenuItem_CheckedChanged);
   // 
-  // Output_Start_MenuItem
+  // StartAndRun_MenuItem
   // 
-  Output_Start_MenuItem.CheckOnClick = true;
-  Output_Start_MenuItem.Image = (System.Drawing.Image)ResourceAccessor.AutoStartImage();
-  Output_Start_MenuItem.Name = StringLookup.GetString(-1255842571);
-  Output_Start_MenuItem.Size = new System.Drawing.Size(211, 22);
-  Output_Start_MenuItem.Text = StringLookup.GetString(-1255842535);
-  Output_Start_MenuItem.CheckedChanged += new EventHandler(Output_Start_MenuItem_CheckedChanged);
+  StartAndRun_MenuItem.CheckOnClick = true;
+  StartAndRun_MenuItem.Image = ResourceAccessor.AutoStartImage();
+  StartAndRun_MenuItem.Name = StringLookup.GetString(-1255842571);
+  StartAndRun_MenuItem.Size = new System.Drawing.Size(211, 22);
+  StartAndRun_MenuItem.Text = StringLookup.GetString(-1255842535);
+  StartAndRun_MenuItem.CheckedChanged += new EventHandler(StartAndRun_MenuItem_CheckedChanged);
   // 
   // ToolStripSeparator14
   // 
   ToolStripSeparator14.Name = StringLookup.GetString(-1255842502);
   ToolStripSeparator14.Size = new System.Drawing.Size(208, 6);
   // 
-  // Output_Auto_MenuItem
+  // AutoTimer_MenuItem
   // 
-  Output_Auto_MenuItem.CheckOnClick = true;
-  Output_Auto_MenuItem.Image = (System.Drawing.Image)ResourceAccessor.PlanImage();
-  Output_Auto_MenuItem.Name = StringLookup.GetString(-1255842456);
-  Output_Auto_MenuItem.Size = new System.Drawing.Size(211, 22);
-  Output_Auto_MenuItem.Text = StringLookup.GetString(-1255842420);
-  Output_Auto_MenuItem.CheckedChanged += new EventHandler(Output_Auto_MenuItem_CheckedChanged);
+  AutoTimer_MenuItem.CheckOnClick = true;
+  AutoTimer_MenuItem.Image = ResourceAccessor.PlanImage();
+  AutoTimer_MenuItem.Name = StringLookup.GetString(-1255842456);
+  AutoTimer_MenuItem.Size = new System.Drawing.Size(211, 22);
+  AutoTimer_MenuItem.Text = StringLookup.GetString(-1255842420);
+  AutoTimer_MenuItem.CheckedChanged += new EventHandler(AutoTimer_MenuItem_CheckedChanged);
   // 
   // TimePlan_MenuItem
   // 
@@ -2368,16 +2368,16 @@ public sealed class MainForm : Form
   ToolStripSeparator18.Name = StringLookup.GetString(-1255842309);
   ToolStripSeparator18.Size = new System.Drawing.Size(208, 6);
   // 
-  // DirectoryWatch
+  // OperationFilter_MenuItem
   // 
-  DirectoryWatch.DropDownItems.AddRange(new ToolStripItem[] {
+  OperationFilter_MenuItem.DropDownItems.AddRange(new ToolStripItem[] {
            SelectedMenuItem_Create,
            SelectedMenuItem_Renamed,
            SelectedMenuItem_Change,
            SelectedMenuItem_Delete});
-  DirectoryWatch.Name = StringLookup.GetString(-1255843278);
-  DirectoryWatch.Size = new System.Drawing.Size(211, 22);
-  DirectoryWatch.Text = StringLookup.GetString(-1255843243);
+  OperationFilter_MenuItem.Name = StringLookup.GetString(-1255843278);
+  OperationFilter_MenuItem.Size = new System.Drawing.Size(211, 22);
+  OperationFilter_MenuItem.Text = StringLookup.GetString(-1255843243);
   // 
   // SelectedMenuItem_Create
   // 
@@ -2387,7 +2387,7 @@ public sealed class MainForm : Form
   SelectedMenuItem_Create.Name = StringLookup.GetString(-1255843216);
   SelectedMenuItem_Create.Size = new System.Drawing.Size(128, 22);
   SelectedMenuItem_Create.Text = StringLookup.GetString(-1255843183);
-  SelectedMenuItem_Create.CheckedChanged += new EventHandler(SelectedMenuItem_CheckedChanged);
+  SelectedMenuItem_Create.CheckedChanged += new EventHandler(CreatedMenuItem_CheckedChanged);
   // 
   // SelectedMenuItem_Renamed
   // 
@@ -2429,8 +2429,8 @@ public sealed class MainForm : Form
            ColorSeparator,
            SnColor,
            NewLogClear_Underline,
-           LiteNewItem,
-           Output_Ebo_MenuItem});
+           BoldMarkUnread_MenuItem,
+           NewLogClear_MenuItem});
   Colors_MenuItem.Name = StringLookup.GetString(-1255843002);
   Colors_MenuItem.Size = new System.Drawing.Size(211, 22);
   Colors_MenuItem.Text = StringLookup.GetString(-1255842969);
@@ -2489,22 +2489,22 @@ public sealed class MainForm : Form
   NewLogClear_Underline.Name = StringLookup.GetString(-1255843528);
   NewLogClear_Underline.Size = new System.Drawing.Size(266, 6);
   // 
-  // LiteNewItem
+  // BoldMarkUnread_MenuItem
   // 
-  LiteNewItem.CheckOnClick = true;
-  LiteNewItem.Font = new System.Drawing.Font(StringLookup.GetString(-1255843466), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
-  LiteNewItem.Name = StringLookup.GetString(-1255843455);
-  LiteNewItem.Size = new System.Drawing.Size(269, 22);
-  LiteNewItem.Text = StringLookup.GetString(-1255843415);
-  LiteNewItem.CheckedChanged += new EventHandler(LiteNewItem_CheckedChanged);
+  BoldMarkUnread_MenuItem.CheckOnClick = true;
+  BoldMarkUnread_MenuItem.Font = new System.Drawing.Font(StringLookup.GetString(-1255843466), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
+  BoldMarkUnread_MenuItem.Name = StringLookup.GetString(-1255843455);
+  BoldMarkUnread_MenuItem.Size = new System.Drawing.Size(269, 22);
+  BoldMarkUnread_MenuItem.Text = StringLookup.GetString(-1255843415);
+  BoldMarkUnread_MenuItem.CheckedChanged += new EventHandler(BoldMarkUnread_CheckedChanged);
   // 
-  // Output_Ebo_MenuItem
+  // NewLogClear_MenuItem
   // 
-  Output_Ebo_MenuItem.Enabled = false;
-  Output_Ebo_MenuItem.Name = StringLookup.GetString(-1255843384);
-  Output_Ebo_MenuItem.Size = new System.Drawing.Size(269, 22);
-  Output_Ebo_MenuItem.Text = StringLookup.GetString(-1255843345);
-  Output_Ebo_MenuItem.Click += new EventHandler(NewLogClear_Click);
+  NewLogClear_MenuItem.Enabled = false;
+  NewLogClear_MenuItem.Name = StringLookup.GetString(-1255843384);
+  NewLogClear_MenuItem.Size = new System.Drawing.Size(269, 22);
+  NewLogClear_MenuItem.Text = StringLookup.GetString(-1255843345);
+  NewLogClear_MenuItem.Click += new EventHandler(NewLogClear_Click);
   // 
   // AutoBackupFileLogs
   // 
@@ -2518,7 +2518,7 @@ public sealed class MainForm : Form
   AutoBackupFileLogs.Name = StringLookup.GetString(-1255848436);
   AutoBackupFileLogs.Size = new System.Drawing.Size(211, 22);
   AutoBackupFileLogs.Text = StringLookup.GetString(-1255848398);
-  AutoBackupFileLogs.CheckedChanged += new EventHandler(Save_DirectoryInfo_CheckedChanged);
+  AutoBackupFileLogs.CheckedChanged += new EventHandler(AutoBackup_CheckedChanged);
   // 
   // AutoBackupPath
   // 
@@ -2579,7 +2579,7 @@ public sealed class MainForm : Form
   AutoOutput_MenuItem.CheckOnClick = true;
   AutoOutput_MenuItem.CheckState = CheckState.Checked;
   AutoOutput_MenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-           Save_DirectoryInfo_TextBox2,
+           AutoOutputPath,
            AutoOutput_Browse,
            AutoOutput_Open});
   AutoOutput_MenuItem.Name = StringLookup.GetString(-1255848889);
@@ -2587,13 +2587,13 @@ public sealed class MainForm : Form
   AutoOutput_MenuItem.Text = StringLookup.GetString(-1255848859);
   AutoOutput_MenuItem.CheckedChanged += new EventHandler(AutoOutput_CheckedChanged);
   // 
-  // Save_DirectoryInfo_TextBox2
+  // AutoOutputPath
   // 
-  Save_DirectoryInfo_TextBox2.BorderStyle = BorderStyle.FixedSingle;
-  Save_DirectoryInfo_TextBox2.Name = StringLookup.GetString(-1255848816);
-  Save_DirectoryInfo_TextBox2.Size = new System.Drawing.Size(180, 23);
-  Save_DirectoryInfo_TextBox2.ToolTipText = StringLookup.GetString(-1255848779);
-  Save_DirectoryInfo_TextBox2.TextChanged += new EventHandler(Save_DirectoryInfo_TextBox2_TextChanged);
+  AutoOutputPath.BorderStyle = BorderStyle.FixedSingle;
+  AutoOutputPath.Name = StringLookup.GetString(-1255848816);
+  AutoOutputPath.Size = new System.Drawing.Size(180, 23);
+  AutoOutputPath.ToolTipText = StringLookup.GetString(-1255848779);
+  AutoOutputPath.TextChanged += new EventHandler(AutoOutput_TextChanged);
   // 
   // AutoOutput_Browse
   // 
@@ -2609,12 +2609,12 @@ public sealed class MainForm : Form
   AutoOutput_Open.Text = StringLookup.GetString(-1255848609);
   AutoOutput_Open.Click += new EventHandler(AutoOutput_Open_Click);
   // 
-  // Menu_Not2_Button
+  // EditExcept_MenuItem
   // 
-  Menu_Not2_Button.Name = StringLookup.GetString(-1255848580);
-  Menu_Not2_Button.Size = new System.Drawing.Size(211, 22);
-  Menu_Not2_Button.Text = StringLookup.GetString(-1255848541);
-  Menu_Not2_Button.Click += new EventHandler(Menu_Not2_Button_Click);
+  EditExcept_MenuItem.Name = StringLookup.GetString(-1255848580);
+  EditExcept_MenuItem.Size = new System.Drawing.Size(211, 22);
+  EditExcept_MenuItem.Text = StringLookup.GetString(-1255848541);
+  EditExcept_MenuItem.Click += new EventHandler(EditExcept_Click);
   // 
   // SoundSeparator
   // 
@@ -2631,15 +2631,15 @@ public sealed class MainForm : Form
   SoundType_Button1.Text = StringLookup.GetString(-1255849451);
   SoundType_Button1.CheckedChanged += new EventHandler(SoundMenuItem_CheckedChanged);
   // 
-  // Autoclear_MenuItem
+  // BalloonNotify_MenuItem
   // 
-  Autoclear_MenuItem.Checked = true;
-  Autoclear_MenuItem.CheckOnClick = true;
-  Autoclear_MenuItem.CheckState = CheckState.Checked;
-  Autoclear_MenuItem.Name = StringLookup.GetString(-1255849420);
-  Autoclear_MenuItem.Size = new System.Drawing.Size(211, 22);
-  Autoclear_MenuItem.Text = StringLookup.GetString(-1255849384);
-  Autoclear_MenuItem.CheckedChanged += new EventHandler(Autoclear_MenuItem_CheckedChanged);
+  BalloonNotify_MenuItem.Checked = true;
+  BalloonNotify_MenuItem.CheckOnClick = true;
+  BalloonNotify_MenuItem.CheckState = CheckState.Checked;
+  BalloonNotify_MenuItem.Name = StringLookup.GetString(-1255849420);
+  BalloonNotify_MenuItem.Size = new System.Drawing.Size(211, 22);
+  BalloonNotify_MenuItem.Text = StringLookup.GetString(-1255849384);
+  BalloonNotify_MenuItem.CheckedChanged += new EventHandler(BalloonNotify_MenuItem_CheckedChanged);
   // 
   // SoundType_Button3
   // 
@@ -2678,12 +2678,12 @@ public sealed class MainForm : Form
   RunStart_MenuItem.Name = StringLookup.GetString(-1255849098);
   RunStart_MenuItem.Size = new System.Drawing.Size(211, 22);
   RunStart_MenuItem.Text = StringLookup.GetString(-1255849068);
-  RunStart_MenuItem.CheckStateChanged += new EventHandler(Applicaion_Run_NotNetStartup_CheckedChanged);
+  RunStart_MenuItem.CheckStateChanged += new EventHandler(RunStart_CheckedChanged);
   // 
   // helpToolStripMenuItem
   // 
   helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-           AboutMi1,
+           About_MenuItem,
            HelpSeparator,
            SugSoft_MenuItem,
            Cuobie_MenuItem});
@@ -2691,12 +2691,12 @@ public sealed class MainForm : Form
   helpToolStripMenuItem.Size = new System.Drawing.Size(61, 21);
   helpToolStripMenuItem.Text = StringLookup.GetString(-1255849011);
   // 
-  // AboutMi1
+  // About_MenuItem
   // 
-  AboutMi1.Name = StringLookup.GetString(-1255848992);
-  AboutMi1.Size = new System.Drawing.Size(156, 22);
-  AboutMi1.Text = StringLookup.GetString(-1255849982);
-  AboutMi1.Click += new EventHandler(AboutMi1_Click);
+  About_MenuItem.Name = StringLookup.GetString(-1255848992);
+  About_MenuItem.Size = new System.Drawing.Size(156, 22);
+  About_MenuItem.Text = StringLookup.GetString(-1255849982);
+  About_MenuItem.Click += new EventHandler(About_Click);
   // 
   // HelpSeparator
   // 
@@ -2725,8 +2725,8 @@ public sealed class MainForm : Form
   Toolbar_Main.Items.AddRange(new ToolStripItem[] {
            Start_ToolbarButton,
            Stop_ToolbarButton,
-           Output_Set_ToolStripButton1,
-           Output_Help_ToolStripButton1,
+           Settings_ToolbarButton,
+           Help_ToolbarButton,
            ToolStripSplitButtonSeparator,
            Tools_ToolbarButton,
            buttonClearOutFilter,
@@ -2742,85 +2742,85 @@ public sealed class MainForm : Form
   // 
   // Start_ToolbarButton
   // 
-  Start_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.StartImage();
+  Start_ToolbarButton.Image = ResourceAccessor.StartImage();
   Start_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   Start_ToolbarButton.Name = StringLookup.GetString(-1255849783);
   Start_ToolbarButton.Size = new System.Drawing.Size(60, 69);
   Start_ToolbarButton.Text = StringLookup.GetString(-1255849756);
   Start_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
   Start_ToolbarButton.ToolTipText = StringLookup.GetString(-1255849737);
-  Start_ToolbarButton.Click += new EventHandler(UnlockFile_Click);
+  Start_ToolbarButton.Click += new EventHandler(StartWatching_Click);
   // 
   // Stop_ToolbarButton
   // 
   Stop_ToolbarButton.Enabled = false;
-  Stop_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.StopImage();
+  Stop_ToolbarButton.Image = ResourceAccessor.StopImage();
   Stop_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   Stop_ToolbarButton.Name = StringLookup.GetString(-1255849704);
   Stop_ToolbarButton.Size = new System.Drawing.Size(60, 69);
   Stop_ToolbarButton.Text = StringLookup.GetString(-1255849674);
   Stop_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
   Stop_ToolbarButton.ToolTipText = StringLookup.GetString(-1255849663);
-  Stop_ToolbarButton.Click += new EventHandler(LockFile_Click);
+  Stop_ToolbarButton.Click += new EventHandler(StopWatching_Click);
   // 
-  // Output_Set_ToolStripButton1
+  // Settings_ToolbarButton
   // 
-  Output_Set_ToolStripButton1.DropDownItems.AddRange(new ToolStripItem[] {
-           Output_Fin_ToolStripButton2,
-           Output_Start_ToolStripButton2});
-  Output_Set_ToolStripButton1.Image = (System.Drawing.Image)ResourceAccessor.SettingsImage();
-  Output_Set_ToolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-  Output_Set_ToolStripButton1.Name = StringLookup.GetString(-1255849622);
-  Output_Set_ToolStripButton1.Size = new System.Drawing.Size(61, 69);
-  Output_Set_ToolStripButton1.Text = StringLookup.GetString(-1255849588);
-  Output_Set_ToolStripButton1.TextImageRelation = TextImageRelation.ImageAboveText;
-  Output_Set_ToolStripButton1.ToolTipText = StringLookup.GetString(-1255849573);
+  Settings_ToolbarButton.DropDownItems.AddRange(new ToolStripItem[] {
+           ExitAndSave_ToolbarItem,
+           StartAndRun_ToolbarItem});
+  Settings_ToolbarButton.Image = ResourceAccessor.SettingsImage();
+  Settings_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+  Settings_ToolbarButton.Name = StringLookup.GetString(-1255849622);
+  Settings_ToolbarButton.Size = new System.Drawing.Size(61, 69);
+  Settings_ToolbarButton.Text = StringLookup.GetString(-1255849588);
+  Settings_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
+  Settings_ToolbarButton.ToolTipText = StringLookup.GetString(-1255849573);
   // 
-  // Output_Fin_ToolStripButton2
+  // ExitAndSave_ToolbarItem
   // 
-  Output_Fin_ToolStripButton2.Checked = true;
-  Output_Fin_ToolStripButton2.CheckOnClick = true;
-  Output_Fin_ToolStripButton2.CheckState = CheckState.Checked;
-  Output_Fin_ToolStripButton2.Image = (System.Drawing.Image)ResourceAccessor.SaveOnExitImage();
-  Output_Fin_ToolStripButton2.ImageScaling = ToolStripItemImageScaling.None;
-  Output_Fin_ToolStripButton2.Name = StringLookup.GetString(-1255849554);
-  Output_Fin_ToolStripButton2.Size = new System.Drawing.Size(176, 22);
-  Output_Fin_ToolStripButton2.Text = StringLookup.GetString(-1255849523);
-  Output_Fin_ToolStripButton2.CheckedChanged += new EventHandler(Output_Fin_ToolStripButton2_CheckedChanged);
+  ExitAndSave_ToolbarItem.Checked = true;
+  ExitAndSave_ToolbarItem.CheckOnClick = true;
+  ExitAndSave_ToolbarItem.CheckState = CheckState.Checked;
+  ExitAndSave_ToolbarItem.Image = ResourceAccessor.SaveOnExitImage();
+  ExitAndSave_ToolbarItem.ImageScaling = ToolStripItemImageScaling.None;
+  ExitAndSave_ToolbarItem.Name = StringLookup.GetString(-1255849554);
+  ExitAndSave_ToolbarItem.Size = new System.Drawing.Size(176, 22);
+  ExitAndSave_ToolbarItem.Text = StringLookup.GetString(-1255849523);
+  ExitAndSave_ToolbarItem.CheckedChanged += new EventHandler(ExitAndSave_ToolbarItem_CheckedChanged);
   // 
-  // Output_Start_ToolStripButton2
+  // StartAndRun_ToolbarItem
   // 
-  Output_Start_ToolStripButton2.CheckOnClick = true;
-  Output_Start_ToolStripButton2.Image = (System.Drawing.Image)ResourceAccessor.AutoStartImage();
-  Output_Start_ToolStripButton2.ImageScaling = ToolStripItemImageScaling.None;
-  Output_Start_ToolStripButton2.Name = StringLookup.GetString(-1255849490);
-  Output_Start_ToolStripButton2.Size = new System.Drawing.Size(176, 22);
-  Output_Start_ToolStripButton2.Text = StringLookup.GetString(-1255842535);
-  Output_Start_ToolStripButton2.CheckedChanged += new EventHandler(Output_Start_ToolStripButton2_CheckedChanged);
+  StartAndRun_ToolbarItem.CheckOnClick = true;
+  StartAndRun_ToolbarItem.Image = ResourceAccessor.AutoStartImage();
+  StartAndRun_ToolbarItem.ImageScaling = ToolStripItemImageScaling.None;
+  StartAndRun_ToolbarItem.Name = StringLookup.GetString(-1255849490);
+  StartAndRun_ToolbarItem.Size = new System.Drawing.Size(176, 22);
+  StartAndRun_ToolbarItem.Text = StringLookup.GetString(-1255842535);
+  StartAndRun_ToolbarItem.CheckedChanged += new EventHandler(StartAndRun_ToolbarItem_CheckedChanged);
   // 
-  // Output_Help_ToolStripButton1
+  // Help_ToolbarButton
   // 
-  Output_Help_ToolStripButton1.Alignment = ToolStripItemAlignment.Right;
-  Output_Help_ToolStripButton1.DropDownItems.AddRange(new ToolStripItem[] {
-           AboutMi1_1_Button1,
+  Help_ToolbarButton.Alignment = ToolStripItemAlignment.Right;
+  Help_ToolbarButton.DropDownItems.AddRange(new ToolStripItem[] {
+           About_ToolbarItem,
            HelpToolbarSeparator,
            SugSoft_ToolbarItem,
            Cuobie_ToolbarItem});
-  Output_Help_ToolStripButton1.Image = (System.Drawing.Image)ResourceAccessor.HelpImage();
-  Output_Help_ToolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-  Output_Help_ToolStripButton1.Name = StringLookup.GetString(-1255846387);
-  Output_Help_ToolStripButton1.Size = new System.Drawing.Size(64, 69);
-  Output_Help_ToolStripButton1.Text = StringLookup.GetString(-1255846355);
-  Output_Help_ToolStripButton1.TextImageRelation = TextImageRelation.ImageAboveText;
-  Output_Help_ToolStripButton1.ToolTipText = StringLookup.GetString(-1255846337);
-  Output_Help_ToolStripButton1.ButtonClick += new EventHandler(AboutMi1_Click);
+  Help_ToolbarButton.Image = ResourceAccessor.HelpImage();
+  Help_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+  Help_ToolbarButton.Name = StringLookup.GetString(-1255846387);
+  Help_ToolbarButton.Size = new System.Drawing.Size(64, 69);
+  Help_ToolbarButton.Text = StringLookup.GetString(-1255846355);
+  Help_ToolbarButton.TextImageRelation = TextImageRelation.ImageAboveText;
+  Help_ToolbarButton.ToolTipText = StringLookup.GetString(-1255846337);
+  Help_ToolbarButton.ButtonClick += new EventHandler(About_Click);
   // 
-  // AboutMi1_1_Button1
+  // About_ToolbarItem
   // 
-  AboutMi1_1_Button1.Name = StringLookup.GetString(-1255846318);
-  AboutMi1_1_Button1.Size = new System.Drawing.Size(156, 22);
-  AboutMi1_1_Button1.Text = StringLookup.GetString(-1255849982);
-  AboutMi1_1_Button1.Click += new EventHandler(AboutMi1_Click);
+  About_ToolbarItem.Name = StringLookup.GetString(-1255846318);
+  About_ToolbarItem.Size = new System.Drawing.Size(156, 22);
+  About_ToolbarItem.Text = StringLookup.GetString(-1255849982);
+  About_ToolbarItem.Click += new EventHandler(About_Click);
   // 
   // HelpToolbarSeparator
   // 
@@ -2854,7 +2854,7 @@ public sealed class MainForm : Form
            ShowLogPaths_ToolbarItem,
            ToolsSeparator,
            Find_ToolbarItem});
-  Tools_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.ToolsImage();
+  Tools_ToolbarButton.Image = ResourceAccessor.ToolsImage();
   Tools_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   Tools_ToolbarButton.Name = StringLookup.GetString(-1255846160);
   Tools_ToolbarButton.Size = new System.Drawing.Size(64, 69);
@@ -2892,7 +2892,7 @@ public sealed class MainForm : Form
   // 
   buttonClearOutFilter.Alignment = ToolStripItemAlignment.Right;
   buttonClearOutFilter.DisplayStyle = ToolStripItemDisplayStyle.Image;
-  buttonClearOutFilter.Image = (System.Drawing.Image)ResourceAccessor.ClearFindImage();
+  buttonClearOutFilter.Image = ResourceAccessor.ClearFindImage();
   buttonClearOutFilter.ImageScaling = ToolStripItemImageScaling.None;
   buttonClearOutFilter.ImageTransparentColor = System.Drawing.Color.Magenta;
   buttonClearOutFilter.Name = StringLookup.GetString(-1255845940);
@@ -2911,7 +2911,7 @@ public sealed class MainForm : Form
   textBoxFind.Text = StringLookup.GetString(-1255838597);
   textBoxFind.ToolTipText = StringLookup.GetString(-1255846881);
   textBoxFind.Click += new EventHandler(textBoxFind_Click);
-  textBoxFind.TextChanged += new EventHandler(TextBox2_TextChanged);
+  textBoxFind.TextChanged += new EventHandler(textBoxFind_TextChanged);
   // 
   // labelFind
   // 
@@ -2925,7 +2925,7 @@ public sealed class MainForm : Form
   Plan_ToolbarButton.DropDownItems.AddRange(new ToolStripItem[] {
            AutoTimer,
            TimePlan_ToolbarItem});
-  Plan_ToolbarButton.Image = (System.Drawing.Image)ResourceAccessor.ScheduleImage();
+  Plan_ToolbarButton.Image = ResourceAccessor.ScheduleImage();
   Plan_ToolbarButton.ImageTransparentColor = System.Drawing.Color.Magenta;
   Plan_ToolbarButton.Name = StringLookup.GetString(-1255846777);
   Plan_ToolbarButton.Size = new System.Drawing.Size(61, 69);
@@ -2935,7 +2935,7 @@ public sealed class MainForm : Form
   // AutoTimer
   // 
   AutoTimer.CheckOnClick = true;
-  AutoTimer.Image = (System.Drawing.Image)ResourceAccessor.PlanImage();
+  AutoTimer.Image = ResourceAccessor.PlanImage();
   AutoTimer.ImageScaling = ToolStripItemImageScaling.None;
   AutoTimer.Name = StringLookup.GetString(-1255846736);
   AutoTimer.Size = new System.Drawing.Size(199, 22);
@@ -2965,7 +2965,7 @@ public sealed class MainForm : Form
            TrayExport,
            ToolStripSeparator4,
            SoundType_Button2,
-           Autoclear,
+           TrayBalloonNotify,
            TraySeparator,
            Open_MainFrame,
            TrayClose});
@@ -2974,24 +2974,24 @@ public sealed class MainForm : Form
   // 
   // TrayStart
   // 
-  TrayStart.Image = (System.Drawing.Image)ResourceAccessor.StartMenuImage();
+  TrayStart.Image = ResourceAccessor.StartMenuImage();
   TrayStart.Name = StringLookup.GetString(-1255846581);
   TrayStart.Size = new System.Drawing.Size(145, 22);
   TrayStart.Text = StringLookup.GetString(-1255844417);
-  TrayStart.Click += new EventHandler(UnlockFile_Click);
+  TrayStart.Click += new EventHandler(StartWatching_Click);
   // 
   // TrayStop
   // 
   TrayStop.Enabled = false;
-  TrayStop.Image = (System.Drawing.Image)ResourceAccessor.StopMenuImage();
+  TrayStop.Image = ResourceAccessor.StopMenuImage();
   TrayStop.Name = StringLookup.GetString(-1255846555);
   TrayStop.Size = new System.Drawing.Size(145, 22);
   TrayStop.Text = StringLookup.GetString(-1255844365);
-  TrayStop.Click += new EventHandler(LockFile_Click);
+  TrayStop.Click += new EventHandler(StopWatching_Click);
   // 
   // TrayExport
   // 
-  TrayExport.Image = (System.Drawing.Image)ResourceAccessor.ExportImage();
+  TrayExport.Image = ResourceAccessor.ExportImage();
   TrayExport.Name = StringLookup.GetString(-1255846522);
   TrayExport.Size = new System.Drawing.Size(145, 22);
   TrayExport.Text = StringLookup.GetString(-1255842715);
@@ -3012,13 +3012,13 @@ public sealed class MainForm : Form
   SoundType_Button2.Text = StringLookup.GetString(-1255846408);
   SoundType_Button2.CheckedChanged += new EventHandler(SoundToolItem_CheckedChanged);
   // 
-  // Autoclear
+  // TrayBalloonNotify
   // 
-  Autoclear.CheckOnClick = true;
-  Autoclear.Name = StringLookup.GetString(-1255847405);
-  Autoclear.Size = new System.Drawing.Size(145, 22);
-  Autoclear.Text = StringLookup.GetString(-1255847372);
-  Autoclear.CheckedChanged += new EventHandler(Autoclear_CheckedChanged);
+  TrayBalloonNotify.CheckOnClick = true;
+  TrayBalloonNotify.Name = StringLookup.GetString(-1255847405);
+  TrayBalloonNotify.Size = new System.Drawing.Size(145, 22);
+  TrayBalloonNotify.Text = StringLookup.GetString(-1255847372);
+  TrayBalloonNotify.CheckedChanged += new EventHandler(TrayBalloonNotify_CheckedChanged);
   // 
   // TraySeparator
   // 
@@ -3059,10 +3059,10 @@ public sealed class MainForm : Form
   // 
   AutoBackupBrowse.Description = StringLookup.GetString(-1255847066);
   // 
-  // NetOutputChecker
+  // TimePlanTimer
   // 
-  NetOutputChecker.Interval = 1000;
-  NetOutputChecker.Tick += new EventHandler(NetOutputChecker_Tick);
+  TimePlanTimer.Interval = 1000;
+  TimePlanTimer.Tick += new EventHandler(TimePlanTimer_Tick);
   // 
   // MainForm
   // 
@@ -3075,8 +3075,8 @@ public sealed class MainForm : Form
   this.Name = StringLookup.GetString(-1255847039);
   this.StartPosition = FormStartPosition.CenterScreen;
   this.Text = StringLookup.GetString(-1255847024);
-  this.Activated += new EventHandler(FilerMainForm_Activated);
-  this.FormClosed += new FormClosedEventHandler(FilerMainForm_FormClosed);
+  this.Activated += new EventHandler(MainForm_Activated);
+  this.FormClosed += new FormClosedEventHandler(MainForm_FormClosed);
   this.Load += new EventHandler(MainForm_Load);
   this.SizeChanged += new EventHandler(MainForm_Resize);
   toolStripContainer1.BottomToolStripPanel.ResumeLayout(false);
@@ -3130,7 +3130,7 @@ public sealed class MainForm : Form
  private ToolStripButton DeletedItem_Item_Toolbar_Button;
  private ToolStripButton ClearedItem_Toolbar_Button;
  private ToolStripSeparator Toolbar2Separator;
- private ToolStripButton RunAgain_ToolbarButton;
+ private ToolStripButton Undo_ToolbarButton;
  private StatusStrip FileChangingState;
  private ToolStripStatusLabel labelListTips;
  private ToolStripButton Start_ToolbarButton;
@@ -3141,12 +3141,12 @@ public sealed class MainForm : Form
  private ToolStripMenuItem Log_Menu;
  private ToolStripMenuItem Options_Menu;
  private ToolStripMenuItem helpToolStripMenuItem;
- private ToolStripDropDownButton Output_Set_ToolStripButton1;
- private ToolStripSplitButton Output_Help_ToolStripButton1;
- private ToolStripMenuItem AboutMi1_1_Button1;
- private ToolStripMenuItem AboutMi1;
- private ToolStripMenuItem OpenIconMenuItem;
- private ToolStripMenuItem CloseIconMenuItem;
+ private ToolStripDropDownButton Settings_ToolbarButton;
+ private ToolStripSplitButton Help_ToolbarButton;
+ private ToolStripMenuItem About_ToolbarItem;
+ private ToolStripMenuItem About_MenuItem;
+ private ToolStripMenuItem Start_MenuItem;
+ private ToolStripMenuItem Stop_MenuItem;
  private ToolStripSeparator toolStripMenuItem1;
  private ToolStripMenuItem Output_Exits_MenuItem;
  private ToolStripMenuItem OpenFolder;
@@ -3156,22 +3156,22 @@ public sealed class MainForm : Form
  private ToolStripMenuItem ClearedMenuItem;
  private ToolStripMenuItem SaveLogs_MenuItem;
  private ToolStripSeparator ToolStripSeparator12;
- private ToolStripMenuItem RunAgain_MenuItem;
- private ToolStripMenuItem Output_Fin_MenuItem;
- private ToolStripMenuItem Output_Start_MenuItem;
- private ToolStripMenuItem Output_Fin_ToolStripButton2;
- private ToolStripMenuItem Output_Start_ToolStripButton2;
+ private ToolStripMenuItem Undo_MenuItem;
+ private ToolStripMenuItem ExitAndSave_MenuItem;
+ private ToolStripMenuItem StartAndRun_MenuItem;
+ private ToolStripMenuItem ExitAndSave_ToolbarItem;
+ private ToolStripMenuItem StartAndRun_ToolbarItem;
  private NotifyIcon TrayIcon;
  private ToolStripMenuItem OpenOrHide_MenuItem;
  private ContextMenuStrip NotifyOpening;
  private ToolStripMenuItem Open_MainFrame;
  private ToolStripMenuItem TrayClose;
  private FolderBrowserDialog folderBrowserPath;
- private ToolStripStatusLabel Output_Load_Button;
+ private ToolStripStatusLabel WatchStatus_Label;
  private SaveFileDialog saveFileDialog1;
  private ToolStripSeparator ToolStripSeparator14;
  private ToolStripMenuItem LogCount_MenuItem;
- private ToolStripMenuItem DirectoryWatch;
+ private ToolStripMenuItem OperationFilter_MenuItem;
  private ToolStripMenuItem SelectedMenuItem_Create;
  private ToolStripMenuItem SelectedMenuItem_Renamed;
  private ToolStripMenuItem SelectedMenuItem_Change;
@@ -3194,12 +3194,12 @@ public sealed class MainForm : Form
  private ToolStripMenuItem SugSoft_ToolbarItem;
  private ToolStripMenuItem Cuobie_ToolbarItem;
  private ToolStripSeparator HelpSeparator;
- private ToolStripMenuItem Menu_Not2_Button;
+ private ToolStripMenuItem EditExcept_MenuItem;
  private ToolStripMenuItem TrayStart;
  private ToolStripMenuItem TrayStop;
  private ToolStripSeparator TraySeparator;
  private ToolStripMenuItem AutoOutput_MenuItem;
- private ToolStripTextBox Save_DirectoryInfo_TextBox2;
+ private ToolStripTextBox AutoOutputPath;
  private ToolStripMenuItem AutoOutput_Browse;
  private ToolStripSeparator ToolStripMenuItem8;
  private ToolStripMenuItem SaveFolderList_MenuItem;
@@ -3212,8 +3212,8 @@ public sealed class MainForm : Form
  private ToolStripMenuItem ShowLogPaths_CM_Button;
  private ToolStripMenuItem ShowFolderPaths_MenuItem;
  private ToolStripMenuItem ShowLogPaths_MenuItem;
- private ToolStripMenuItem Autoclear_MenuItem;
- private ToolStripMenuItem Autoclear;
+ private ToolStripMenuItem BalloonNotify_MenuItem;
+ private ToolStripMenuItem TrayBalloonNotify;
  private ToolStripMenuItem HideMinWhenRun;
  private ToolStripMenuItem HideMinWhenClose;
  private ToolStripSeparator HideSeparator;
@@ -3236,7 +3236,7 @@ public sealed class MainForm : Form
  private ColorDialog colorDialog;
  private ToolStripMenuItem Menu_Copy_Button;
  private ToolStripMenuItem CopyLog_MenuItem;
- private ToolStripMenuItem CopyItem;
+ private ToolStripMenuItem Undo_CM_Button;
  private ToolStripSplitButton Tools_ToolbarButton;
  private ToolStripMenuItem Export_ToolbarItem;
  private ToolStripMenuItem ShowLogPaths_ToolbarItem;
@@ -3262,14 +3262,14 @@ public sealed class MainForm : Form
  private ToolStripDropDownButton Plan_ToolbarButton;
  private ToolStripMenuItem AutoTimer;
  private ToolStripMenuItem TimePlan_ToolbarItem;
- private ToolStripMenuItem Output_Auto_MenuItem;
+ private ToolStripMenuItem AutoTimer_MenuItem;
  private ToolStripSeparator ToolStripSeparator18;
  private ToolStripMenuItem TimePlan_MenuItem;
- private System.Windows.Forms.Timer NetOutputChecker;
+ private System.Windows.Forms.Timer TimePlanTimer;
  private ToolStripMenuItem SoundType_Button3;
  private ToolStripSeparator NewLogClear_Underline;
- private ToolStripMenuItem LiteNewItem;
- private ToolStripMenuItem Output_Ebo_MenuItem;
+ private ToolStripMenuItem BoldMarkUnread_MenuItem;
+ private ToolStripMenuItem NewLogClear_MenuItem;
 
  #endregion
 }

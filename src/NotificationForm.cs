@@ -131,7 +131,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         // warningSign
         // 
         this.warningSign.BackColor = System.Drawing.Color.Transparent;
-        this.warningSign.Image = ((System.Drawing.Image)(ResourceAccessor.et()));
+        this.warningSign.Image = ResourceAccessor.WarningImage();
         this.warningSign.Location = new System.Drawing.Point(7, 3);
         this.warningSign.Name = "warningSign";
         this.warningSign.Size = new System.Drawing.Size(16, 16);
@@ -155,7 +155,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.BackgroundImage = ((System.Drawing.Image)(ResourceAccessor.eh()));
+        this.BackgroundImage = ResourceAccessor.NoticeBackgroundImage();
         this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
         this.ClientSize = new System.Drawing.Size(300, 74);
         this.Controls.Add(this.doNotAutoDismiss);

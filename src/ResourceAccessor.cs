@@ -118,13 +118,13 @@ internal sealed partial class ResourceAccessor
         return GetImage("ScheduleImage");
     }
 
-    internal static global::System.Drawing.Bitmap et()
+    internal static global::System.Drawing.Bitmap WarningImage()
     {
-        return GetImage("et");
+        return GetImage("WarningImage");
     }
 
-    internal static global::System.Drawing.Bitmap eh()
+    internal static global::System.Drawing.Bitmap NoticeBackgroundImage()
     {
-        return GetImage("eh");
+        return GetImage("NoticeBackgroundImage");
     }
 }
