@@ -12,7 +12,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
     /// </summary>
     public NotificationForm(string text, System.Windows.Forms.ListView.ListViewItemCollection items)
     {
-        InitializeComponentEjection();
+        InitializeComponent();
         SetText(text);
         listItems = items;
         // Anchors the borderless pop-up at the bottom-right of the primary screen, 30 pixels above
@@ -29,16 +29,16 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         base.Dispose(disposing);
     }
 
-    private void InitializeComponentEjection()
+    private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        ComponentResourceManager cr = new ComponentResourceManager(typeof(NotificationForm));
-        this.permissionErrorLabel = new System.Windows.Forms.Label();
+        ComponentResourceManager resources = new ComponentResourceManager(typeof(NotificationForm));
+        this.titleLabel = new System.Windows.Forms.Label();
         this.messageLabel = new System.Windows.Forms.Label();
-        this.affixLabel1 = new System.Windows.Forms.LinkLabel();
-        this.affixLabel2 = new System.Windows.Forms.LinkLabel();
-        this.affixLabel3 = new System.Windows.Forms.LinkLabel();
-        this.affixLabel4 = new System.Windows.Forms.LinkLabel();
+        this.viewLink = new System.Windows.Forms.LinkLabel();
+        this.filterLink = new System.Windows.Forms.LinkLabel();
+        this.undoLink = new System.Windows.Forms.LinkLabel();
+        this.closeLink = new System.Windows.Forms.LinkLabel();
         this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
         this.autoDismissTimer = new System.Windows.Forms.Timer(this.components);
         this.warningSign = new System.Windows.Forms.PictureBox();
@@ -46,15 +46,15 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         ((System.ComponentModel.ISupportInitialize)(this.warningSign)).BeginInit();
         this.SuspendLayout();
         // 
-        // permissionErrorLabel
+        // titleLabel
         // 
-        this.permissionErrorLabel.AutoSize = true;
-        this.permissionErrorLabel.BackColor = System.Drawing.Color.Transparent;
-        this.permissionErrorLabel.Location = new System.Drawing.Point(23, 5);
-        this.permissionErrorLabel.Name = "permissionErrorLabel";
-        this.permissionErrorLabel.Size = new System.Drawing.Size(125, 12);
-        this.permissionErrorLabel.TabIndex = 0;
-        this.permissionErrorLabel.Text = "Permission Error occurred";
+        this.titleLabel.AutoSize = true;
+        this.titleLabel.BackColor = System.Drawing.Color.Transparent;
+        this.titleLabel.Location = new System.Drawing.Point(23, 5);
+        this.titleLabel.Name = "titleLabel";
+        this.titleLabel.Size = new System.Drawing.Size(125, 12);
+        this.titleLabel.TabIndex = 0;
+        this.titleLabel.Text = "Permission Error occurred";
         // 
         // messageLabel
         // 
@@ -68,59 +68,59 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         this.messageLabel.Text = "Failed to open";
         this.messageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
-        // affixLabel1
+        // viewLink
         // 
-        this.affixLabel1.AutoSize = true;
-        this.affixLabel1.BackColor = System.Drawing.Color.Transparent;
-        this.affixLabel1.Location = new System.Drawing.Point(195, 59);
-        this.affixLabel1.Name = "affixLabel1";
-        this.affixLabel1.Size = new System.Drawing.Size(29, 12);
-        this.affixLabel1.TabIndex = 3;
-        this.affixLabel1.TabStop = true;
-        this.affixLabel1.Text = "Ignore\r\n";
-        this.toolTip1.SetToolTip(this.affixLabel1, "Ignore files based on extension after");
-        // Ignore acts on this one file path only.
-        this.affixLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnIgnoreFilesClicked);
+        this.viewLink.AutoSize = true;
+        this.viewLink.BackColor = System.Drawing.Color.Transparent;
+        this.viewLink.Location = new System.Drawing.Point(195, 59);
+        this.viewLink.Name = "viewLink";
+        this.viewLink.Size = new System.Drawing.Size(29, 12);
+        this.viewLink.TabIndex = 3;
+        this.viewLink.TabStop = true;
+        this.viewLink.Text = "Ignore\r\n";
+        this.toolTip1.SetToolTip(this.viewLink, "Ignore files based on extension after");
+        // Ignore opens the location of this one file path.
+        this.viewLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnViewClicked);
         // 
-        // affixLabel2
+        // filterLink
         // 
-        this.affixLabel2.AutoSize = true;
-        this.affixLabel2.BackColor = System.Drawing.Color.Transparent;
-        this.affixLabel2.Location = new System.Drawing.Point(230, 59);
-        this.affixLabel2.Name = "affixLabel2";
-        this.affixLabel2.Size = new System.Drawing.Size(29, 12);
-        this.affixLabel2.TabIndex = 4;
-        this.affixLabel2.TabStop = true;
-        this.affixLabel2.Text = "Broken";
-        this.toolTip1.SetToolTip(this.affixLabel2, "Ignore files based on broken or unknown extension after");
-        // Broken passes the message and path together, plus the shared list, to a batch handler.
-        this.affixLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnBrokenFilesClicked);
+        this.filterLink.AutoSize = true;
+        this.filterLink.BackColor = System.Drawing.Color.Transparent;
+        this.filterLink.Location = new System.Drawing.Point(230, 59);
+        this.filterLink.Name = "filterLink";
+        this.filterLink.Size = new System.Drawing.Size(29, 12);
+        this.filterLink.TabIndex = 4;
+        this.filterLink.TabStop = true;
+        this.filterLink.Text = "Broken";
+        this.toolTip1.SetToolTip(this.filterLink, "Ignore files based on broken or unknown extension after");
+        // Broken passes the message and path together, plus the shared list, to the log filter.
+        this.filterLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnFilterClicked);
         // 
-        // affixLabel3
+        // undoLink
         // 
-        this.affixLabel3.AutoSize = true;
-        this.affixLabel3.BackColor = System.Drawing.Color.Transparent;
-        this.affixLabel3.Location = new System.Drawing.Point(265, 59);
-        this.affixLabel3.Name = "affixLabel3";
-        this.affixLabel3.Size = new System.Drawing.Size(29, 12);
-        this.affixLabel3.TabIndex = 5;
-        this.affixLabel3.TabStop = true;
-        this.affixLabel3.Text = "Clear";
-        this.toolTip1.SetToolTip(this.affixLabel3, "List all error and cancel all selection");
-        // Clear acts on this file path with the message text.
-        this.affixLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnClearlist);
+        this.undoLink.AutoSize = true;
+        this.undoLink.BackColor = System.Drawing.Color.Transparent;
+        this.undoLink.Location = new System.Drawing.Point(265, 59);
+        this.undoLink.Name = "undoLink";
+        this.undoLink.Size = new System.Drawing.Size(29, 12);
+        this.undoLink.TabIndex = 5;
+        this.undoLink.TabStop = true;
+        this.undoLink.Text = "Clear";
+        this.toolTip1.SetToolTip(this.undoLink, "List all error and cancel all selection");
+        // Clear undoes the message's action on this file path.
+        this.undoLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnUndoClicked);
         // 
-        // affixLabel4
+        // closeLink
         // 
-        this.affixLabel4.AutoSize = true;
-        this.affixLabel4.BackColor = System.Drawing.Color.Transparent;
-        this.affixLabel4.Location = new System.Drawing.Point(265, 5);
-        this.affixLabel4.Name = "affixLabel4";
-        this.affixLabel4.Size = new System.Drawing.Size(29, 12);
-        this.affixLabel4.TabIndex = 2;
-        this.affixLabel4.TabStop = true;
-        this.affixLabel4.Text = "Close";
-        this.affixLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDismiss);
+        this.closeLink.AutoSize = true;
+        this.closeLink.BackColor = System.Drawing.Color.Transparent;
+        this.closeLink.Location = new System.Drawing.Point(265, 5);
+        this.closeLink.Name = "closeLink";
+        this.closeLink.Size = new System.Drawing.Size(29, 12);
+        this.closeLink.TabIndex = 2;
+        this.closeLink.TabStop = true;
+        this.closeLink.Text = "Close";
+        this.closeLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDismiss);
         // 
         // autoDismissTimer
         // 
@@ -151,7 +151,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         this.doNotAutoDismiss.UseVisualStyleBackColor = false;
         this.doNotAutoDismiss.CheckedChanged += new System.EventHandler(this.OnCheckPinAutoDismissTimer);
         // 
-        // PermissionWarningForm
+        // NotificationForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -160,16 +160,16 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         this.ClientSize = new System.Drawing.Size(300, 74);
         this.Controls.Add(this.doNotAutoDismiss);
         this.Controls.Add(this.warningSign);
-        this.Controls.Add(this.affixLabel4);
-        this.Controls.Add(this.affixLabel3);
-        this.Controls.Add(this.affixLabel2);
-        this.Controls.Add(this.affixLabel1);
+        this.Controls.Add(this.closeLink);
+        this.Controls.Add(this.undoLink);
+        this.Controls.Add(this.filterLink);
+        this.Controls.Add(this.viewLink);
         this.Controls.Add(this.messageLabel);
-        this.Controls.Add(this.permissionErrorLabel);
+        this.Controls.Add(this.titleLabel);
         this.DoubleBuffered = true;
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-        this.Icon = ((System.Drawing.Icon)(cr.GetObject("$this.Icon")));
-        this.Name = "PermissionWarningForm";
+        this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+        this.Name = "NotificationForm";
         this.ShowInTaskbar = false;
         // Manual positioning is needed for the Location set in the constructor to take effect.
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
@@ -215,19 +215,19 @@ public sealed class NotificationForm : System.Windows.Forms.Form
         Close();
     }
 
-    private void OnIgnoreFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void OnViewClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         new FileAction(filePath).OpenLocation();
         Close();
     }
 
-    private void OnClearlist(object sender, LinkLabelLinkClickedEventArgs e)
+    private void OnUndoClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         new FileAction(filePath).PerformAction(messageText);
         Close();
     }
 
-    private void OnBrokenFilesClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    private void OnFilterClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         FileAction action = new FileAction();
         action.ShowPaths(new string[] { messageText + StringLookup.GetString(-1255841405) + filePath }, listItems, true);
@@ -256,12 +256,12 @@ public sealed class NotificationForm : System.Windows.Forms.Form
     }
 
     private System.ComponentModel.IContainer components;
-    private System.Windows.Forms.Label permissionErrorLabel;
+    private System.Windows.Forms.Label titleLabel;
     private System.Windows.Forms.Label messageLabel;
-    private System.Windows.Forms.LinkLabel affixLabel1;
-    private System.Windows.Forms.LinkLabel affixLabel2;
-    private System.Windows.Forms.LinkLabel affixLabel3;
-    private System.Windows.Forms.LinkLabel affixLabel4;
+    private System.Windows.Forms.LinkLabel viewLink;
+    private System.Windows.Forms.LinkLabel filterLink;
+    private System.Windows.Forms.LinkLabel undoLink;
+    private System.Windows.Forms.LinkLabel closeLink;
     private System.Windows.Forms.ToolTip toolTip1;
     private System.Windows.Forms.Timer autoDismissTimer;
     private System.Windows.Forms.PictureBox warningSign;
