@@ -85,13 +85,13 @@ internal sealed class FileAction
 		{
 			// A rename keeps the last segment of both the old and new paths. A rename entry
 			// without the separator throws here, because IndexOf returns -1.
-			string text2 = text.Substring(0, text.IndexOf(StringLookup.GetString(-1255836117)));
-			text2 = text2.Substring(text2.LastIndexOf(StringLookup.GetString(-1255834990)) + 1);
+			string oldName = text.Substring(0, text.IndexOf(StringLookup.GetString(-1255836117)));
+			oldName = oldName.Substring(oldName.LastIndexOf(StringLookup.GetString(-1255834990)) + 1);
 			// The +5 skips five characters from where the separator starts, so the new path is
 			// expected right after it.
-			string text3 = text.Substring(text.IndexOf(StringLookup.GetString(-1255836117)) + 5);
-			text3 = text3.Substring(text3.LastIndexOf(StringLookup.GetString(-1255834990)) + 1);
-			text = text2 + StringLookup.GetString(-1255836117) + text3;
+			string newName = text.Substring(text.IndexOf(StringLookup.GetString(-1255836117)) + 5);
+			newName = newName.Substring(newName.LastIndexOf(StringLookup.GetString(-1255834990)) + 1);
+			text = oldName + StringLookup.GetString(-1255836117) + newName;
 		}
 		else
 		{
@@ -143,7 +143,7 @@ internal sealed class FileAction
 			MessageBox.Show(StringLookup.GetString(-1255847623) + text + StringLookup.GetString(-1255847608), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 	}
-	public void PerformAction(string action)
+	public void Undo(string action)
 	{
 		string text = this.entry;
 		// Undoing a rename moves the new path back to the old one. A file is tried before a
@@ -154,19 +154,19 @@ internal sealed class FileAction
 			{
 				try
 				{
-					string text2 = text.Substring(0, text.IndexOf(StringLookup.GetString(-1255836117)));
-					string text3 = text.Substring(text.IndexOf(StringLookup.GetString(-1255836117)) + 5);
-					if (File.Exists(text3))
+					string oldPath = text.Substring(0, text.IndexOf(StringLookup.GetString(-1255836117)));
+					string newPath = text.Substring(text.IndexOf(StringLookup.GetString(-1255836117)) + 5);
+					if (File.Exists(newPath))
 					{
-						File.Move(text3, text2);
+						File.Move(newPath, oldPath);
 					}
 					else
 					{
-						if (!Directory.Exists(text3))
+						if (!Directory.Exists(newPath))
 						{
-							throw new Exception(StringLookup.GetString(-1255847623) + text3 + StringLookup.GetString(-1255847608));
+							throw new Exception(StringLookup.GetString(-1255847623) + newPath + StringLookup.GetString(-1255847608));
 						}
-						Directory.Move(text3, text2);
+						Directory.Move(newPath, oldPath);
 					}
 					return;
 				}
@@ -224,31 +224,27 @@ internal sealed class FileAction
 		System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 		if (parentFolders)
 		{
-			string[] array = paths;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < paths.Length; i++)
 			{
-				string text = array[i];
-				string text2 = text;
+				string path = paths[i];
 				// A rename entry is known by its leading rename action text and contributes its
 				// new path.
-				if (text2.StartsWith(StringLookup.GetString(-1255836130)))
+				if (path.StartsWith(StringLookup.GetString(-1255836130)))
 				{
-					text2 = text2.Substring(text2.IndexOf(StringLookup.GetString(-1255836117)) + 5);
+					path = path.Substring(path.IndexOf(StringLookup.GetString(-1255836117)) + 5);
 				}
 				else
 				{
-					text2 = text2.Substring(text2.IndexOf(StringLookup.GetString(-1255841405)) + 1);
+					path = path.Substring(path.IndexOf(StringLookup.GetString(-1255841405)) + 1);
 				}
-				stringBuilder.Append(new FileInfo(text2).Directory.FullName + StringLookup.GetString(-1255836104));
+				stringBuilder.Append(new FileInfo(path).Directory.FullName + StringLookup.GetString(-1255836104));
 			}
 		}
 		else
 		{
-			string[] array = paths;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < paths.Length; i++)
 			{
-				string value = array[i];
-				stringBuilder.Append(value + StringLookup.GetString(-1255836104));
+				stringBuilder.Append(paths[i] + StringLookup.GetString(-1255836104));
 			}
 		}
 		// This drops the final one-character joiner. An empty paths array leaves Length at 0, and

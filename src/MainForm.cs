@@ -595,7 +595,7 @@ public sealed class MainForm : Form
  {
   if (listViewFileLog.SelectedItems.Count > 0)
    foreach (ListViewItem Source in listViewFileLog.SelectedItems)
-    new FileAction(Source.SubItems[2].Text).PerformAction(Source.SubItems[1].Text);
+    new FileAction(Source.SubItems[2].Text).Undo(Source.SubItems[1].Text);
   else
    MessageBox.Show(StringLookup.GetString(-1255834014), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
  }

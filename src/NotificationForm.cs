@@ -223,7 +223,7 @@ public sealed class NotificationForm : System.Windows.Forms.Form
 
     private void OnUndoClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        new FileAction(filePath).PerformAction(messageText);
+        new FileAction(filePath).Undo(messageText);
         Close();
     }
 
