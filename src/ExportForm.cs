@@ -17,16 +17,16 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
             changedFlags[index] = false;
             fileListView.Items.Add((ListViewItem)items[index].Clone());
         }
-        // Runs the format handler once so the preview is filled before the form is shown.
-        OnFilenameFormatChanged(null, null);
+        // Runs the filter handler once so the preview is filled before the form is shown.
+        OnFilterChanged(null, null);
     }
 
     /// <summary>
-    /// The chained constructor has already built the preview, so setting the format here relies on
+    /// The chained constructor has already built the preview, so setting the filter here relies on
     /// the text box's change event to refresh it.
     /// </summary>
-    public ExportForm(System.Windows.Forms.ListView.ListViewItemCollection items, string format) : this(items) {
-        tlsFilenameFormat.Text = format;
+    public ExportForm(System.Windows.Forms.ListView.ListViewItemCollection items, string filter) : this(items) {
+        tlsFilter.Text = filter;
     }
 
     protected override void Dispose(bool disposing) {
@@ -38,12 +38,12 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
 
     private void InitializeComponent() {
         this.mfTools = new System.Windows.Forms.ToolStrip();
-        this.tlsLabelFilenameFormat = new System.Windows.Forms.ToolStripLabel();
-        this.tlsFilenameFormat = new System.Windows.Forms.ToolStripTextBox();
+        this.tlsLabelFilter = new System.Windows.Forms.ToolStripLabel();
+        this.tlsFilter = new System.Windows.Forms.ToolStripTextBox();
         this.fileListView = new System.Windows.Forms.ListView();
-        this.columnHeaderOriginal = new System.Windows.Forms.ColumnHeader();
-        this.columnChangedFilename = new System.Windows.Forms.ColumnHeader();
-        this.columnHeaderFullName = new System.Windows.Forms.ColumnHeader();
+        this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
+        this.columnHeaderOperation = new System.Windows.Forms.ColumnHeader();
+        this.columnHeaderDetail = new System.Windows.Forms.ColumnHeader();
         this.statusBar = new System.Windows.Forms.StatusStrip();
         this.tlsStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
         this.mfTools.SuspendLayout();
@@ -54,31 +54,31 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
         // 
         this.mfTools.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
         this.mfTools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tlsLabelFilenameFormat,
-            this.tlsFilenameFormat});
+            this.tlsLabelFilter,
+            this.tlsFilter});
         this.mfTools.Location = new System.Drawing.Point(0, 0);
         this.mfTools.Name = "mfTools";
         this.mfTools.Size = new System.Drawing.Size(584, 25);
         this.mfTools.TabIndex = 0;
         // 
-        // tlsLabelFilenameFormat
+        // tlsLabelFilter
         // 
-        this.tlsLabelFilenameFormat.Name = "tlsLabelFilenameFormat";
-        this.tlsLabelFilenameFormat.Text = "Filter:";
+        this.tlsLabelFilter.Name = "tlsLabelFilter";
+        this.tlsLabelFilter.Text = "Filter:";
         // 
-        // tlsFilenameFormat
+        // tlsFilter
         // 
-        this.tlsFilenameFormat.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        this.tlsFilenameFormat.Name = "tlsFilenameFormat";
-        this.tlsFilenameFormat.Size = new System.Drawing.Size(400, 25);
-        this.tlsFilenameFormat.TextChanged += new System.EventHandler(this.OnFilenameFormatChanged);
+        this.tlsFilter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.tlsFilter.Name = "tlsFilter";
+        this.tlsFilter.Size = new System.Drawing.Size(400, 25);
+        this.tlsFilter.TextChanged += new System.EventHandler(this.OnFilterChanged);
         // 
         // fileListView
         // 
         this.fileListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeaderOriginal,
-            this.columnChangedFilename,
-            this.columnHeaderFullName});
+            this.columnHeaderTime,
+            this.columnHeaderOperation,
+            this.columnHeaderDetail});
         this.fileListView.Dock = System.Windows.Forms.DockStyle.Fill;
         this.fileListView.FullRowSelect = true;
         this.fileListView.Name = "fileListView";
@@ -87,19 +87,19 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
         this.fileListView.View = System.Windows.Forms.View.Details;
         this.fileListView.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.OnColumnClick);
         // 
-        // columnHeaderOriginal
+        // columnHeaderTime
         // 
-        this.columnHeaderOriginal.Text = "Time";
-        this.columnHeaderOriginal.Width = 120;
+        this.columnHeaderTime.Text = "Time";
+        this.columnHeaderTime.Width = 120;
         // 
-        // columnChangedFilename
+        // columnHeaderOperation
         // 
-        this.columnChangedFilename.Text = "Operation";
+        this.columnHeaderOperation.Text = "Operation";
         // 
-        // columnHeaderFullName
+        // columnHeaderDetail
         // 
-        this.columnHeaderFullName.Text = "Detail";
-        this.columnHeaderFullName.Width = 380;
+        this.columnHeaderDetail.Text = "Detail";
+        this.columnHeaderDetail.Width = 380;
         // 
         // logSorter
         // 
@@ -143,10 +143,10 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
     /// keys are split on the separator that FileAction.ShowPaths joins them with. An empty box
     /// lists every row.
     /// </summary>
-    private void OnFilenameFormatChanged(object sender, System.EventArgs e) {
+    private void OnFilterChanged(object sender, System.EventArgs e) {
         string[] keys = new string[0];
-        if (tlsFilenameFormat.Text.Length > 0) {
-            keys = tlsFilenameFormat.Text.Split(new string[] { StringLookup.GetString(-1255836104) }, System.StringSplitOptions.RemoveEmptyEntries);
+        if (tlsFilter.Text.Length > 0) {
+            keys = tlsFilter.Text.Split(new string[] { StringLookup.GetString(-1255836104) }, System.StringSplitOptions.RemoveEmptyEntries);
         }
         fileListView.BeginUpdate();
         fileListView.Items.Clear();
@@ -179,8 +179,8 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.ToolStripContainer toolStripContainer;
     private System.Windows.Forms.ToolStrip mfTools;
-    private System.Windows.Forms.ToolStripLabel tlsLabelFilenameFormat;
-    private System.Windows.Forms.ToolStripTextBox tlsFilenameFormat;
+    private System.Windows.Forms.ToolStripLabel tlsLabelFilter;
+    private System.Windows.Forms.ToolStripTextBox tlsFilter;
     private System.Windows.Forms.ToolStripSeparator tlsSeparator1;
     private System.Windows.Forms.ToolStripButton btnAdd;
     private System.Windows.Forms.ToolStripButton btnRemove;
@@ -197,9 +197,9 @@ public sealed partial class ExportForm : System.Windows.Forms.Form {
     private System.Windows.Forms.ToolStripMenuItem tlsMenuCopy;
     private System.Windows.Forms.ToolStripMenuItem tlsMenuList;
     private System.Windows.Forms.ListView fileListView;
-    private System.Windows.Forms.ColumnHeader columnHeaderOriginal;
-    private System.Windows.Forms.ColumnHeader columnChangedFilename;
-    private System.Windows.Forms.ColumnHeader columnHeaderFullName;
+    private System.Windows.Forms.ColumnHeader columnHeaderTime;
+    private System.Windows.Forms.ColumnHeader columnHeaderOperation;
+    private System.Windows.Forms.ColumnHeader columnHeaderDetail;
     private System.Windows.Forms.ToolStripSplitButton btnFormatHistoryList;
     private System.Windows.Forms.ToolStripMenuItem formatHistoryMenuItem1;
     private System.Windows.Forms.ToolStripMenuItem formatHistoryMenuItem2;

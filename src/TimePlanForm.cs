@@ -96,7 +96,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             this.clearTimeList.TabIndex = 3;
             this.clearTimeList.Text = "Clear";
             this.clearTimeList.UseVisualStyleBackColor = true;
-            this.clearTimeList.Click += new System.EventHandler(this.OnClearAllTimeList);
+            this.clearTimeList.Click += new System.EventHandler(this.OnClearStartTimeList);
             // 
             // removeTimeList
             // 
@@ -261,7 +261,7 @@ public sealed class TimePlanForm : System.Windows.Forms.Form {
             }
         }
 
-        private void OnClearAllTimeList(object sender, EventArgs e)
+        private void OnClearStartTimeList(object sender, EventArgs e)
         {
             if (MessageBox.Show(StringLookup.GetString(-1255837772), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
