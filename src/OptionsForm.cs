@@ -5,12 +5,12 @@ using System.Windows.Forms;
 
 public sealed partial class OptionsForm : System.Windows.Forms.Form {
     /// <summary>
-    /// Each string becomes a restore entry in list order; duplicates are kept as given.
+    /// Each string becomes an entry of the list, in order; duplicates are kept as given.
     /// </summary>
     public OptionsForm(List<string> items) {
         InitializeComponent();
         foreach (string item in items) {
-            restoreOption.Items.Add(item);
+            exceptFolderList.Items.Add(item);
         }
     }
 
@@ -23,7 +23,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
 
     private void InitializeComponent() {
         this.groupBox1 = new System.Windows.Forms.GroupBox();
-        this.restoreOption = new System.Windows.Forms.ListBox();
+        this.exceptFolderList = new System.Windows.Forms.ListBox();
         this.button1 = new System.Windows.Forms.Button();
         this.button2 = new System.Windows.Forms.Button();
         this.button3 = new System.Windows.Forms.Button();
@@ -35,7 +35,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
         // 
         // groupBox1
         // 
-        this.groupBox1.Controls.Add(this.restoreOption);
+        this.groupBox1.Controls.Add(this.exceptFolderList);
         this.groupBox1.Controls.Add(this.button1);
         this.groupBox1.Controls.Add(this.button2);
         this.groupBox1.Controls.Add(this.button3);
@@ -46,16 +46,16 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
         this.groupBox1.TabStop = false;
         this.groupBox1.Text = "Folders not logged";
         // 
-        // restoreOption
+        // exceptFolderList
         // 
-        this.restoreOption.FormattingEnabled = true;
-        this.restoreOption.HorizontalScrollbar = true;
-        this.restoreOption.ItemHeight = 12;
-        this.restoreOption.Location = new System.Drawing.Point(6, 20);
-        this.restoreOption.Name = "restoreOption";
-        this.restoreOption.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-        this.restoreOption.Size = new System.Drawing.Size(267, 172);
-        this.restoreOption.TabIndex = 1;
+        this.exceptFolderList.FormattingEnabled = true;
+        this.exceptFolderList.HorizontalScrollbar = true;
+        this.exceptFolderList.ItemHeight = 12;
+        this.exceptFolderList.Location = new System.Drawing.Point(6, 20);
+        this.exceptFolderList.Name = "exceptFolderList";
+        this.exceptFolderList.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+        this.exceptFolderList.Size = new System.Drawing.Size(267, 172);
+        this.exceptFolderList.TabIndex = 1;
         // 
         // button1
         // 
@@ -139,7 +139,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
     /// </summary>
     public List<string> GetItems() {
         List<string> items = new List<string>();
-        foreach (string item in restoreOption.Items) {
+        foreach (string item in exceptFolderList.Items) {
             items.Add(item);
         }
         return items;
@@ -147,20 +147,20 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
 
     private void OnAddFolder(object sender, System.EventArgs e) {
         if (folderBrowserDialog.ShowDialog() == DialogResult.OK) {
-            restoreOption.Items.Add(folderBrowserDialog.SelectedPath);
+            exceptFolderList.Items.Add(folderBrowserDialog.SelectedPath);
         }
     }
 
     private void OnRemoveFolders(object sender, System.EventArgs e) {
         // Removes the lowest selected index each pass, because removing an item shifts the
         // indices after it.
-        while (restoreOption.SelectedItems.Count > 0) {
-            restoreOption.Items.RemoveAt(restoreOption.SelectedIndex);
+        while (exceptFolderList.SelectedItems.Count > 0) {
+            exceptFolderList.Items.RemoveAt(exceptFolderList.SelectedIndex);
         }
     }
 
     private void OnClearFolders(object sender, System.EventArgs e) {
-        restoreOption.Items.Clear();
+        exceptFolderList.Items.Clear();
     }
 
     private void OnConfirm(object sender, System.EventArgs e) {
@@ -180,7 +180,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form {
     private System.Windows.Forms.ToolStripButton btnRestoreSelect;
     private System.Windows.Forms.ToolStripButton showSaveDialogButton;
     private System.Windows.Forms.ToolStripButton btnRestoreClear;
-    private System.Windows.Forms.ListBox restoreOption;
+    private System.Windows.Forms.ListBox exceptFolderList;
     private System.Windows.Forms.ToolStripButton toolStripButton1;
     private System.Windows.Forms.ToolStripButton toolStripButton2;
     private System.Windows.Forms.ToolStripButton btnOpsApply;

@@ -49,7 +49,7 @@ public class FormsTests
     {
         OptionsForm edit = new OptionsForm(new List<string> { "/a/", "/b/", "/c/" });
         edit.Show();
-        Field<ListBox>(edit, "restoreOption").SetSelected(1, true);
+        Field<ListBox>(edit, "exceptFolderList").SetSelected(1, true);
         Field<Button>(edit, "button2").PerformClick();
         Field<Button>(edit, "button4").PerformClick();
 
