@@ -997,11 +997,11 @@ public sealed class MainForm : Form
 
   isLoaded = true;
 
-  BeginColor.BackColor = Settings.Default.ColorCreate;
+  CreateColor.BackColor = Settings.Default.ColorCreate;
   RnColor.BackColor = Settings.Default.ColorRename;
   CnColor.BackColor = Settings.Default.ColorModify;
   DnColor.BackColor = Settings.Default.ColorDelete;
-  SnColor.BackColor = textBoxFind.BackColor = Settings.Default.ColorHighlight;
+  HighlightColor.BackColor = textBoxFind.BackColor = Settings.Default.ColorHighlight;
 
   DefaultCopy.Text = StringLookup.GetString(-1255838475) + System.Environment.GetEnvironmentVariable(StringLookup.GetString(-1255838460)) + StringLookup.GetString(-1255838447);
   Default86.Text = StringLookup.GetString(-1255838435) + System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) + StringLookup.GetString(-1255838420);
@@ -1176,11 +1176,11 @@ public sealed class MainForm : Form
  }
 
  /// <summary> 选择高亮颜色 </summary>
- private void SnColor_Click(object sender, EventArgs e)
+ private void HighlightColor_Click(object sender, EventArgs e)
  {
   if (colorDialog.ShowDialog() == DialogResult.OK)
   {
-   Settings.Default.ColorHighlight = SnColor.BackColor = textBoxFind.BackColor = colorDialog.Color;
+   Settings.Default.ColorHighlight = HighlightColor.BackColor = textBoxFind.BackColor = colorDialog.Color;
    ApplyListViewHighlight();
    textBoxFind.SelectAll();
    textBoxFind.Focus();
@@ -1352,11 +1352,11 @@ public sealed class MainForm : Form
   AddNewFolder(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal));
  }
 
- private void BeginColor_Click(object sender, EventArgs e)
+ private void CreateColor_Click(object sender, EventArgs e)
  {
   if (colorDialog.ShowDialog() == DialogResult.OK)
   {
-   Settings.Default.ColorCreate = BeginColor.BackColor = colorDialog.Color;
+   Settings.Default.ColorCreate = CreateColor.BackColor = colorDialog.Color;
    ListViewHighlight();
   }
  }
@@ -1523,7 +1523,7 @@ public sealed class MainForm : Form
   splitContainer1 = new SplitContainer();
   groupBox3 = new GroupBox();
   ListBox1 = new ListBox();
-  WatchFolders_Open = new ContextMenuStrip(components);
+  FolderContextMenu = new ContextMenuStrip(components);
   OpenPath_CM_Button = new ToolStripMenuItem();
   ShowPaths_CM_Button = new ToolStripMenuItem();
   groupBox4 = new GroupBox();
@@ -1572,8 +1572,8 @@ public sealed class MainForm : Form
   SaveFolderList_MenuItem = new ToolStripMenuItem();
   LoadFolderList_MenuItem = new ToolStripMenuItem();
   Log_Menu = new ToolStripMenuItem();
-  DeletedMenuItem = new ToolStripMenuItem();
-  ClearedMenuItem = new ToolStripMenuItem();
+  DeleteItem_MenuItem = new ToolStripMenuItem();
+  ClearItem_MenuItem = new ToolStripMenuItem();
   SaveLogs_MenuItem = new ToolStripMenuItem();
   ShowNoPathItem = new ToolStripMenuItem();
   ToolStripSeparator12 = new ToolStripSeparator();
@@ -1597,12 +1597,12 @@ public sealed class MainForm : Form
   SelectedMenuItem_Change = new ToolStripMenuItem();
   SelectedMenuItem_Delete = new ToolStripMenuItem();
   Colors_MenuItem = new ToolStripMenuItem();
-  BeginColor = new ToolStripMenuItem();
+  CreateColor = new ToolStripMenuItem();
   RnColor = new ToolStripMenuItem();
   CnColor = new ToolStripMenuItem();
   DnColor = new ToolStripMenuItem();
   ColorSeparator = new ToolStripSeparator();
-  SnColor = new ToolStripMenuItem();
+  HighlightColor = new ToolStripMenuItem();
   NewLogClear_Underline = new ToolStripSeparator();
   BoldMarkUnread_MenuItem = new ToolStripMenuItem();
   NewLogClear_MenuItem = new ToolStripMenuItem();
@@ -1654,7 +1654,7 @@ public sealed class MainForm : Form
   AutoTimer = new ToolStripMenuItem();
   TimePlan_ToolbarItem = new ToolStripMenuItem();
   TrayIcon = new NotifyIcon(components);
-  NotifyOpening = new ContextMenuStrip(components);
+  TrayMenu = new ContextMenuStrip(components);
   TrayStart = new ToolStripMenuItem();
   TrayStop = new ToolStripMenuItem();
   TrayExport = new ToolStripMenuItem();
@@ -1682,14 +1682,14 @@ public sealed class MainForm : Form
   splitContainer1.Panel2.SuspendLayout();
   splitContainer1.SuspendLayout();
   groupBox3.SuspendLayout();
-  WatchFolders_Open.SuspendLayout();
+  FolderContextMenu.SuspendLayout();
   groupBox4.SuspendLayout();
   LogContextMenu.SuspendLayout();
   Toolbar_7.SuspendLayout();
   Toolbar_2.SuspendLayout();
   menuStrip1.SuspendLayout();
   Toolbar_Main.SuspendLayout();
-  NotifyOpening.SuspendLayout();
+  TrayMenu.SuspendLayout();
   this.SuspendLayout();
   // 
   // toolStripContainer1
@@ -1764,7 +1764,7 @@ public sealed class MainForm : Form
   // ListBox1
   // 
   ListBox1.AllowDrop = true;
-  ListBox1.ContextMenuStrip = WatchFolders_Open;
+  ListBox1.ContextMenuStrip = FolderContextMenu;
   ListBox1.Dock = DockStyle.Fill;
   ListBox1.FormattingEnabled = true;
   ListBox1.HorizontalScrollbar = true;
@@ -1778,13 +1778,13 @@ public sealed class MainForm : Form
   ListBox1.DragEnter += new DragEventHandler(ListBox1_DragEnter);
   ListBox1.MouseDoubleClick += new MouseEventHandler(Menu_All_Button_MouseDown);
   // 
-  // WatchFolders_Open
+  // FolderContextMenu
   // 
-  WatchFolders_Open.Items.AddRange(new ToolStripItem[] {
+  FolderContextMenu.Items.AddRange(new ToolStripItem[] {
            OpenPath_CM_Button,
            ShowPaths_CM_Button});
-  WatchFolders_Open.Name = StringLookup.GetString(-1255844270);
-  WatchFolders_Open.Size = new System.Drawing.Size(254, 48);
+  FolderContextMenu.Name = StringLookup.GetString(-1255844270);
+  FolderContextMenu.Size = new System.Drawing.Size(254, 48);
   // 
   // OpenPath_CM_Button
   // 
@@ -2195,8 +2195,8 @@ public sealed class MainForm : Form
   // Log_Menu
   // 
   Log_Menu.DropDownItems.AddRange(new ToolStripItem[] {
-           DeletedMenuItem,
-           ClearedMenuItem,
+           DeleteItem_MenuItem,
+           ClearItem_MenuItem,
            SaveLogs_MenuItem,
            ShowNoPathItem,
            ToolStripSeparator12,
@@ -2211,19 +2211,19 @@ public sealed class MainForm : Form
   Log_Menu.Size = new System.Drawing.Size(58, 21);
   Log_Menu.Text = StringLookup.GetString(-1255845391);
   // 
-  // DeletedMenuItem
+  // DeleteItem_MenuItem
   // 
-  DeletedMenuItem.Name = StringLookup.GetString(-1255842300);
-  DeletedMenuItem.Size = new System.Drawing.Size(316, 22);
-  DeletedMenuItem.Text = StringLookup.GetString(-1255842262);
-  DeletedMenuItem.Click += new EventHandler(DeleteItem_Click);
+  DeleteItem_MenuItem.Name = StringLookup.GetString(-1255842300);
+  DeleteItem_MenuItem.Size = new System.Drawing.Size(316, 22);
+  DeleteItem_MenuItem.Text = StringLookup.GetString(-1255842262);
+  DeleteItem_MenuItem.Click += new EventHandler(DeleteItem_Click);
   // 
-  // ClearedMenuItem
+  // ClearItem_MenuItem
   // 
-  ClearedMenuItem.Name = StringLookup.GetString(-1255842233);
-  ClearedMenuItem.Size = new System.Drawing.Size(316, 22);
-  ClearedMenuItem.Text = StringLookup.GetString(-1255842207);
-  ClearedMenuItem.Click += new EventHandler(ClearItem_Click);
+  ClearItem_MenuItem.Name = StringLookup.GetString(-1255842233);
+  ClearItem_MenuItem.Size = new System.Drawing.Size(316, 22);
+  ClearItem_MenuItem.Text = StringLookup.GetString(-1255842207);
+  ClearItem_MenuItem.Click += new EventHandler(ClearItem_Click);
   // 
   // SaveLogs_MenuItem
   // 
@@ -2422,12 +2422,12 @@ public sealed class MainForm : Form
   // Colors_MenuItem
   // 
   Colors_MenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-           BeginColor,
+           CreateColor,
            RnColor,
            CnColor,
            DnColor,
            ColorSeparator,
-           SnColor,
+           HighlightColor,
            NewLogClear_Underline,
            BoldMarkUnread_MenuItem,
            NewLogClear_MenuItem});
@@ -2435,14 +2435,14 @@ public sealed class MainForm : Form
   Colors_MenuItem.Size = new System.Drawing.Size(211, 22);
   Colors_MenuItem.Text = StringLookup.GetString(-1255842969);
   // 
-  // BeginColor
+  // CreateColor
   // 
-  BeginColor.BackColor = System.Drawing.Color.DarkGreen;
-  BeginColor.ForeColor = System.Drawing.Color.White;
-  BeginColor.Name = StringLookup.GetString(-1255842946);
-  BeginColor.Size = new System.Drawing.Size(269, 22);
-  BeginColor.Text = StringLookup.GetString(-1255842915);
-  BeginColor.Click += new EventHandler(BeginColor_Click);
+  CreateColor.BackColor = System.Drawing.Color.DarkGreen;
+  CreateColor.ForeColor = System.Drawing.Color.White;
+  CreateColor.Name = StringLookup.GetString(-1255842946);
+  CreateColor.Size = new System.Drawing.Size(269, 22);
+  CreateColor.Text = StringLookup.GetString(-1255842915);
+  CreateColor.Click += new EventHandler(CreateColor_Click);
   // 
   // RnColor
   // 
@@ -2476,13 +2476,13 @@ public sealed class MainForm : Form
   ColorSeparator.Name = StringLookup.GetString(-1255843644);
   ColorSeparator.Size = new System.Drawing.Size(266, 6);
   // 
-  // SnColor
+  // HighlightColor
   // 
-  SnColor.BackColor = System.Drawing.Color.Yellow;
-  SnColor.Name = StringLookup.GetString(-1255843609);
-  SnColor.Size = new System.Drawing.Size(269, 22);
-  SnColor.Text = StringLookup.GetString(-1255843575);
-  SnColor.Click += new EventHandler(SnColor_Click);
+  HighlightColor.BackColor = System.Drawing.Color.Yellow;
+  HighlightColor.Name = StringLookup.GetString(-1255843609);
+  HighlightColor.Size = new System.Drawing.Size(269, 22);
+  HighlightColor.Text = StringLookup.GetString(-1255843575);
+  HighlightColor.Click += new EventHandler(HighlightColor_Click);
   // 
   // NewLogClear_Underline
   // 
@@ -2951,15 +2951,15 @@ public sealed class MainForm : Form
   // 
   // TrayIcon
   // 
-  TrayIcon.ContextMenuStrip = NotifyOpening;
+  TrayIcon.ContextMenuStrip = TrayMenu;
   TrayIcon.Icon = (System.Drawing.Icon)resources.GetObject(StringLookup.GetString(-1255846661));
   TrayIcon.Text = StringLookup.GetString(-1255846639);
   TrayIcon.Visible = true;
   TrayIcon.MouseDoubleClick += new MouseEventHandler(TrayIcon_MouseDoubleClick);
   // 
-  // NotifyOpening
+  // TrayMenu
   // 
-  NotifyOpening.Items.AddRange(new ToolStripItem[] {
+  TrayMenu.Items.AddRange(new ToolStripItem[] {
            TrayStart,
            TrayStop,
            TrayExport,
@@ -2969,8 +2969,8 @@ public sealed class MainForm : Form
            TraySeparator,
            Open_MainFrame,
            TrayClose});
-  NotifyOpening.Name = StringLookup.GetString(-1255846610);
-  NotifyOpening.Size = new System.Drawing.Size(146, 170);
+  TrayMenu.Name = StringLookup.GetString(-1255846610);
+  TrayMenu.Size = new System.Drawing.Size(146, 170);
   // 
   // TrayStart
   // 
@@ -3096,7 +3096,7 @@ public sealed class MainForm : Form
   splitContainer1.Panel2.ResumeLayout(false);
   splitContainer1.ResumeLayout(false);
   groupBox3.ResumeLayout(false);
-  WatchFolders_Open.ResumeLayout(false);
+  FolderContextMenu.ResumeLayout(false);
   groupBox4.ResumeLayout(false);
   LogContextMenu.ResumeLayout(false);
   Toolbar_7.ResumeLayout(false);
@@ -3107,7 +3107,7 @@ public sealed class MainForm : Form
   menuStrip1.PerformLayout();
   Toolbar_Main.ResumeLayout(false);
   Toolbar_Main.PerformLayout();
-  NotifyOpening.ResumeLayout(false);
+  TrayMenu.ResumeLayout(false);
   this.ResumeLayout(false);
  }
 
@@ -3152,8 +3152,8 @@ public sealed class MainForm : Form
  private ToolStripMenuItem OpenFolder;
  private ToolStripMenuItem DeleteFolder;
  private ToolStripMenuItem ClearFolder;
- private ToolStripMenuItem DeletedMenuItem;
- private ToolStripMenuItem ClearedMenuItem;
+ private ToolStripMenuItem DeleteItem_MenuItem;
+ private ToolStripMenuItem ClearItem_MenuItem;
  private ToolStripMenuItem SaveLogs_MenuItem;
  private ToolStripSeparator ToolStripSeparator12;
  private ToolStripMenuItem Undo_MenuItem;
@@ -3163,7 +3163,7 @@ public sealed class MainForm : Form
  private ToolStripMenuItem StartAndRun_ToolbarItem;
  private NotifyIcon TrayIcon;
  private ToolStripMenuItem OpenOrHide_MenuItem;
- private ContextMenuStrip NotifyOpening;
+ private ContextMenuStrip TrayMenu;
  private ToolStripMenuItem Open_MainFrame;
  private ToolStripMenuItem TrayClose;
  private FolderBrowserDialog folderBrowserPath;
@@ -3181,7 +3181,7 @@ public sealed class MainForm : Form
  private ToolStripMenuItem SoundType_Button1;
  private ToolStripMenuItem SoundType_Button2;
  private ToolStripSeparator ToolStripSeparator4;
- private ContextMenuStrip WatchFolders_Open;
+ private ContextMenuStrip FolderContextMenu;
  private ToolStripMenuItem OpenPath_CM_Button;
  private ToolStripSeparator ToolStripMenuItem7;
  private ContextMenuStrip LogContextMenu;
@@ -3229,7 +3229,7 @@ public sealed class MainForm : Form
  private ToolStripSeparator ToolStripMenuItem5;
  private ToolStripMenuItem DefaultMine;
  private ToolStripMenuItem Colors_MenuItem;
- private ToolStripMenuItem BeginColor;
+ private ToolStripMenuItem CreateColor;
  private ToolStripMenuItem RnColor;
  private ToolStripMenuItem CnColor;
  private ToolStripMenuItem DnColor;
@@ -3251,7 +3251,7 @@ public sealed class MainForm : Form
  private ToolStripTextBox textBoxFind;
  private ToolStripLabel labelFind;
  private ToolStripSeparator ColorSeparator;
- private ToolStripMenuItem SnColor;
+ private ToolStripMenuItem HighlightColor;
  private ToolStripSeparator ToolsSeparator;
  private ToolStripMenuItem Find_ToolbarItem;
  private ToolStripButton buttonClearOutFilter;
